@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
 using System.Windows.Forms;
-using BenchStudioGpu2015.Static_Data;
 using WeifenLuo.WinFormsUI.Docking;
 using BenchStudioGpu2015.cz.quaneno.license;
 using BenchStudioGpu2015.cz.quaneno.message;

@@ -1,4 +1,3 @@
-using BenchStudio;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

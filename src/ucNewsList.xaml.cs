@@ -1,5 +1,4 @@
 using System;
-using BenchStudioGpu2015.cz.quaneno.message.BenchStudioDataSetTableAdapters;
 using System.Windows;
 using System.Windows.Controls;
 using System.Data;
