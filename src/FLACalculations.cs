@@ -307,9 +307,9 @@ namespace BenchStudioGpu2015
         private void CreateFrameRate()
         {
             int secondAcc = 0;
-            // fps starts at 1 because the first frame of a second is counted when the second is
-            // opened, not through the increment branch.
-            int fps = 1;
+            // fps starts at 0: the first frame of the run is counted by the increment branch; the
+            // first frame of each later second is counted when that second is opened.
+            int fps = 0;
             double accum = 0.0;
 
             foreach (LatencyRecord latencyRecord in latencyRecords)
@@ -330,10 +330,10 @@ namespace BenchStudioGpu2015
                     latencyRecords[secondAcc].FrameRate = fps;
                     fps = 1;
                     secondAcc++;
-                    // Seconds with no frame ending in them are marked 0.1 rather than 0, because
-                    // ComputeAverageFrameRate stops at the first record whose FrameRate is not
-                    // positive.
-                    while (ts - secondAcc > 1)
+                    // Seconds with no frame ending in them, up to the second of this frame, are
+                    // marked 0.1 rather than 0, because ComputeAverageFrameRate stops at the first
+                    // record whose FrameRate is not positive.
+                    while (ts - secondAcc > 0)
                     {
                         latencyRecords[secondAcc++].FrameRate = 0.1;
                     }
