@@ -247,6 +247,7 @@ namespace BenchStudioGpu2015
             this.saveProjectToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys) (((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | Keys.S)));
             this.saveProjectToolStripMenuItem.Size = new System.Drawing.Size(218, 22);
             this.saveProjectToolStripMenuItem.Text = "Save project";
+            this.saveProjectToolStripMenuItem.Click += new System.EventHandler(this.saveProjectToolStripButton_Click);
             // 
             // toolStripSeparator1
             // 
@@ -786,7 +787,7 @@ namespace BenchStudioGpu2015
             dockPaneStripToolWindowGradient1.InactiveTabGradient = tabGradient7;
             dockPaneStripSkin2.ToolWindowGradient = dockPaneStripToolWindowGradient1;
             dockPanelSkin2.DockPaneStripSkin = dockPaneStripSkin2;
-            this.dockPanelMain.Skin = dockPanelSkin2;
+            this.dockPanelMain.Theme = new SkinTheme(dockPanelSkin2);
             this.dockPanelMain.TabIndex = 14;
             // 
             // Form1
@@ -1387,7 +1388,7 @@ namespace BenchStudioGpu2015
             {
                 var messaging = new Messaging();
                 Global.GetForm1().SetStatusMessage(Color.DarkGreen, Color.White, "Loading from internet. Wait ...");
-                BenchStudioDataSet.NewsDataTable newsTable = await messaging.GetNewsAsync(Global.LastNewsDate);
+                cz.quaneno.database.BenchStudioDataSet.NewsDataTable newsTable = await messaging.GetNewsAsync(Global.LastNewsDate);
                 Global.GetForm1().SetStatusMessage(SystemColors.GradientInactiveCaption, SystemColors.ControlText,
                                                    "Ready");
 

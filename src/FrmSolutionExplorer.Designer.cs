@@ -276,6 +276,7 @@ namespace BenchStudioGpu2015
             this.addFileTestToolStripMenuItem1.Name = "addFileTestToolStripMenuItem1";
             this.addFileTestToolStripMenuItem1.Size = new System.Drawing.Size(287, 22);
             this.addFileTestToolStripMenuItem1.Text = "Add Test from File ...";
+            this.addFileTestToolStripMenuItem1.Click += new System.EventHandler(this.addFileTestToolStripMenuItem_Click);
             // 
             // printResultsToolStripMenuItem
             // 

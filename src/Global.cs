@@ -139,7 +139,7 @@ namespace BenchStudioGpu2015
                     ? e.ProposedValue.ToString().Substring(0, e.Column.MaxLength)
                     : e.ProposedValue;
 
-            if (e.Column.ColumnName == "TitleText")
+            if (e.Column.ColumnName == "Title1Text" || e.Column.ColumnName == "Title2Text" || e.Column.ColumnName == "Title3Text")
                 e.ProposedValue = e.ProposedValue.ToString().Length > e.Column.MaxLength
                     ? e.ProposedValue.ToString().Substring(0, e.Column.MaxLength)
                     : e.ProposedValue;

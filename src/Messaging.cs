@@ -21,7 +21,7 @@ namespace BenchStudioGpu2015
         /// Returns null on any failure, with no message shown, so callers must treat null as "no
         /// news" rather than an empty table.
         /// </summary>
-        public async Task<cz.quaneno.message.BenchStudioDataSet.NewsDataTable> GetNewsAsync(DateTime dateFrom)
+        public async Task<cz.quaneno.database.BenchStudioDataSet.NewsDataTable> GetNewsAsync(DateTime dateFrom)
         {
             using (MessageService messageService = new MessageService())
             {

@@ -370,9 +370,9 @@ namespace BenchStudioGpu2015
             try
             {
                 // The new id is the current maximum plus one, read before the insert. Two saves
-                // that run at the same time could read the same value. If the adapter returns null
-                // for an empty table, .Value throws, and the catch below reports it.
-                _newId = adapter.GetLastId().Value + 1;
+                // that run at the same time could read the same value. The adapter returns null
+                // for an empty table, which gives 0, so the first test gets id 1.
+                _newId = adapter.GetLastId().GetValueOrDefault() + 1;
                 BenchStudioGpu2015DataSet.TestsRow row = table.NewTestsRow();
                 row["IdTest"] = _newId;
                 row["TestName"] = testNameTextBox.Text;

@@ -15,7 +15,7 @@ namespace BenchStudioGpu2015
             InitializeComponent();
         }
 
-        public void ShowData(cz.quaneno.message.BenchStudioDataSet.NewsDataTable newsTable)
+        public void ShowData(cz.quaneno.database.BenchStudioDataSet.NewsDataTable newsTable)
         {
             // Binding the table directly gives each item a DataRowView as its DataContext, which
             // Button_Click casts to.

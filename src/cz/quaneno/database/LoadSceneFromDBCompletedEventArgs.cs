@@ -15,10 +15,10 @@ namespace BenchStudioGpu2015.cz.quaneno.database {
             this.results = results;
         }
         
-        public BenchStudioGpu2015.BenchStudioDataSet.TestScenesDataTable Result {
+        public BenchStudioGpu2015.cz.quaneno.database.BenchStudioDataSet.TestScenesDataTable Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((BenchStudioGpu2015.BenchStudioDataSet.TestScenesDataTable)(this.results[0]));
+                return ((BenchStudioGpu2015.cz.quaneno.database.BenchStudioDataSet.TestScenesDataTable)(this.results[0]));
             }
         }
     }

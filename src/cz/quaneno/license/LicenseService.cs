@@ -123,12 +123,12 @@ namespace BenchStudioGpu2015.cz.quaneno.license {
         }
         
         [SoapDocumentMethodAttribute("http://quaneno.cz/webservices.license/GetUserAccount", RequestNamespace="http://quaneno.cz/webservices.license", ResponseNamespace="http://quaneno.cz/webservices.license", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public BenchStudioGpu2015.BenchStudioDataSet.BenchStudioGpuUsersDataTable GetUserAccount(int idUser, string userName, string userEmail) {
+        public BenchStudioGpu2015.cz.quaneno.database.BenchStudioDataSet.BenchStudioGpuUsersDataTable GetUserAccount(int idUser, string userName, string userEmail) {
             object[] results = this.Invoke("GetUserAccount", new object[] {
                         idUser,
                         userName,
                         userEmail});
-            return ((BenchStudioGpu2015.BenchStudioDataSet.BenchStudioGpuUsersDataTable)(results[0]));
+            return ((BenchStudioGpu2015.cz.quaneno.database.BenchStudioDataSet.BenchStudioGpuUsersDataTable)(results[0]));
         }
         
         public void GetUserAccountAsync(int idUser, string userName, string userEmail) {

@@ -38,12 +38,34 @@ namespace BenchStudioGpu2015.cz.quaneno.license {
             this.results = results;
         }
         
-        public global::BenchStudioGpu2015.BenchStudioDataSet.BenchStudioGpuUsersDataTable Result {
+        public global::BenchStudioGpu2015.cz.quaneno.database.BenchStudioDataSet.BenchStudioGpuUsersDataTable Result {
             get {
                 // Same guard as TimeCheck: the error surfaces only on reading Result, not when the
                 // event is raised.
                 this.RaiseExceptionIfNecessary();
-                return ((global::BenchStudioGpu2015.BenchStudioDataSet.BenchStudioGpuUsersDataTable)(this.results[0]));
+                return ((global::BenchStudioGpu2015.cz.quaneno.database.BenchStudioDataSet.BenchStudioGpuUsersDataTable)(this.results[0]));
+            }
+        }
+    }
+
+    public delegate void ActivationCheckCompletedEventHandler(object sender, ActivationCheckCompletedEventArgs e);
+
+    public delegate void TimeCheckCompletedEventHandler(object sender, TimeCheckCompletedEventArgs e);
+
+    public delegate void GetUserAccountCompletedEventHandler(object sender, GetUserAccountCompletedEventArgs e);
+
+    public class ActivationCheckCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+
+        internal ActivationCheckCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
             }
         }
     }

@@ -1,0 +1,8 @@
+namespace BenchStudioGpu2015
+{
+    public enum ChartSorting
+    {
+        Ascending = 0,
+        Descending = 1
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace BenchStudioGpu2015
+{
+    public partial class frmAbout : Form
+    {
+        public frmAbout()
+        {
+            InitializeComponent();
+            productLabel.Text = Global.APP_NAME;
+            versionLabel.Text = "Version " + Application.ProductVersion;
+            licenseLabel.Text = Global.IsTrial ? "Trial version" : "Registered to: " + Global.UserName;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace BenchStudioGpu2015
+{
+    public partial class frmProperties : DockContent
+    {
+        public frmProperties()
+        {
+            InitializeComponent();
+        }
+    }
+}

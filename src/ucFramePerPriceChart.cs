@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms.DataVisualization.Charting;
+
+namespace BenchStudioGpu2015
+{
+    /// <summary>fps / GpuPrice of each test.</summary>
+    public class ucFramePerPriceChart : ucResultChartBase
+    {
+        public ucFramePerPriceChart(ChartProperties chartProperties)
+            : base(chartProperties, "Frames per price - higher is better") { }
+
+        public override String ChartName { get { return "Result Frames Per Price Chart"; } }
+        public override String ChartFileFilePrefix { get { return "FramePerPriceChart"; } }
+
+        protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
+        {
+            return new Double[] { Ratio(Fps(test, Properties.Settings.Default.PricePerFrameFromComparable), test.GpuPrice) };
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms.DataVisualization.Charting;
+
+namespace BenchStudioGpu2015
+{
+    /// <summary>PowerLoad / fps of each test.</summary>
+    public class ucPowerPerFrameChart : ucResultChartBase
+    {
+        public ucPowerPerFrameChart(ChartProperties chartProperties)
+            : base(chartProperties, "Power per frame (W/fps) - lower is better") { }
+
+        public override String ChartName { get { return "Result Power Per Frame Chart"; } }
+        public override String ChartFileFilePrefix { get { return "PowerPerFrameChart"; } }
+
+        protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
+        {
+            return new Double[] { Ratio(test.PowerLoad, Fps(test, Properties.Settings.Default.PowerPerFrameFromComparable)) };
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms.DataVisualization.Charting;
+
+namespace BenchStudioGpu2015
+{
+    /// <summary>GpuPrice / fps of each test.</summary>
+    public class ucPricePerFrameChart : ucResultChartBase
+    {
+        public ucPricePerFrameChart(ChartProperties chartProperties)
+            : base(chartProperties, "Price per frame - lower is better") { }
+
+        public override String ChartName { get { return "Result Price Per Frame Chart"; } }
+        public override String ChartFileFilePrefix { get { return "PricePerFrameChart"; } }
+
+        protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
+        {
+            return new Double[] { Ratio(test.GpuPrice, Fps(test, Properties.Settings.Default.PricePerFrameFromComparable)) };
+        }
+    }
+}
