@@ -74,7 +74,6 @@ namespace BenchStudioGpu2015
       this.imageWidthNumericUpDown.Name = "imageWidthNumericUpDown";
       this.imageWidthNumericUpDown.Size = new System.Drawing.Size(90, 20);
       this.imageWidthNumericUpDown.TabIndex = 1;
-      this.imageWidthNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.imageWidthNumericUpDown.Value = new decimal(new int[] { 300, 0, 0, 0 });
       // 
       // imageHeightNumericUpDown
@@ -85,7 +84,6 @@ namespace BenchStudioGpu2015
       this.imageHeightNumericUpDown.Name = "imageHeightNumericUpDown";
       this.imageHeightNumericUpDown.Size = new System.Drawing.Size(90, 20);
       this.imageHeightNumericUpDown.TabIndex = 2;
-      this.imageHeightNumericUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.imageHeightNumericUpDown.Value = new decimal(new int[] { 300, 0, 0, 0 });
       // 
       // progressBar1

@@ -28,7 +28,9 @@ namespace BenchStudioGpu2015
             AddField(testTableLayoutPanel, "TestNote", "Note", 255, false, false);
             AddField(testTableLayoutPanel, "TestDate", "Date", 0, true, false);
             AddField(testTableLayoutPanel, "TestTool", "Test tool", 20, true, false);
-            AddField(testTableLayoutPanel, "Comments", "Comments", 0, false, false).Multiline = true;
+            TextBox comments = AddField(testTableLayoutPanel, "Comments", "Comments", 0, false, false);
+            comments.Multiline = true;
+            comments.Height = 60;
             AddGpuColorField();
 
             AddField(sceneTableLayoutPanel, "IdScene", "Id", 0, true, false);
@@ -108,7 +110,7 @@ namespace BenchStudioGpu2015
         private TextBox AddField(TableLayoutPanel panel, string column, string caption, int maxLength, bool readOnly, bool required)
         {
             TextBox textBox = new TextBox();
-            textBox.Dock = DockStyle.Fill;
+            textBox.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             textBox.ReadOnly = readOnly;
             if (maxLength > 0)
             {
@@ -144,7 +146,8 @@ namespace BenchStudioGpu2015
         {
             Label label = new Label();
             label.AutoSize = true;
-            label.Anchor = AnchorStyles.Left;
+            label.Anchor = AnchorStyles.Top | AnchorStyles.Left;
+            label.Margin = new Padding(3, 6, 3, 0);
             label.Text = caption + ":";
             panel.RowCount++;
             panel.RowStyles.Add(new RowStyle(SizeType.AutoSize));

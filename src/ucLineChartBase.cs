@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
     /// <summary>
     /// A line chart over the frame-time logs: one line per visible test with a log, in the test's
     /// colour, named by its legend text, as ucFrameTimesChart draws it. A chart names the test
-    /// column its lines are sorted by and turns a log into points.
+    /// value its lines are sorted by and turns a log into points.
     /// </summary>
     public abstract class ucLineChartBase : ucChartBase
     {

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -15,8 +14,7 @@ namespace BenchStudioGpu2015.Tests
     /// </summary>
     public class ChartsTests : IDisposable
     {
-        static readonly Type GlobalType = typeof(ucChartBase).Assembly.GetType("BenchStudioGpu2015.Global");
-        readonly ProjectsDataSet ds = (ProjectsDataSet)GlobalType.GetField("projectDataSet").GetValue(null);
+        readonly ProjectsDataSet ds = Global.projectDataSet;
         readonly string dir = TestHelpers.NewTempDir();
 
         public ChartsTests()
@@ -57,7 +55,7 @@ namespace BenchStudioGpu2015.Tests
         /// <summary>Builds chart idChart with its default sorting and loads it, as frmChart.CreateChart does.</summary>
         dynamic LoadChart(int idChart)
         {
-            dynamic chartObject = ((System.Collections.IDictionary)GlobalType.GetField("chartTypeDictionary").GetValue(null))[idChart];
+            ChartObject chartObject = Global.chartTypeDictionary[idChart];
             ds.Charts.AddChartsRow(idChart, chartObject.ChartName, chartObject.IsLineChart, false, 0, 0, (int)chartObject.Sorting, true);
             var chartProperties = new ChartProperties(ds.Charts.DefaultView[ds.Charts.Count - 1]);
             dynamic uc = Activator.CreateInstance(chartObject.ChartType, chartProperties);
@@ -119,10 +117,9 @@ namespace BenchStudioGpu2015.Tests
         [Fact]
         public void ComparableFrameRateReplacesAverageFpsWhenOptionsAskForIt()
         {
-            var settings = (ApplicationSettingsBase)typeof(ucChartBase).Assembly
-                .GetType("BenchStudioGpu2015.Properties.Settings").GetProperty("Default").GetValue(null);
-            object old = settings["ClockPerFrameFromComparable"];
-            settings["ClockPerFrameFromComparable"] = true;
+            var settings = Properties.Settings.Default;
+            bool old = settings.ClockPerFrameFromComparable;
+            settings.ClockPerFrameFromComparable = true;
             try
             {
                 Chart chart = LoadChart(12).ChartControl;
@@ -130,7 +127,7 @@ namespace BenchStudioGpu2015.Tests
             }
             finally
             {
-                settings["ClockPerFrameFromComparable"] = old;
+                settings.ClockPerFrameFromComparable = old;
             }
         }
 

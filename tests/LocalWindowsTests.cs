@@ -140,6 +140,27 @@ namespace BenchStudioGpu2015.Tests
         }
 
         [Fact]
+        public void Scenes_PublicOnesStayUntouchedAndLocalIdsStartAt5000()
+        {
+            AddScene(12, "Public scene");
+
+            using (var f = new frmTestScenes())
+            {
+                Assert.True(f.LoadData(12));
+                var grid = Field<DataGridView>(f, "testScenesDataGridView");
+                IntPtr handle = grid.Handle;
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                Assert.False(grid.BeginEdit(false));
+                Assert.False(Field<ToolStripButton>(f, "deleteToolStripButton").Enabled);
+                Assert.False(Field<ToolStripButton>(f, "sendProposalToolStripButton").Enabled);
+
+                Click(f, "newToolStripButton");
+                Assert.Equal(5000, (int)f.Data["IdScene"]);
+                Assert.True(Field<ToolStripButton>(f, "deleteToolStripButton").Enabled);
+            }
+        }
+
+        [Fact]
         public void Scenes_PickedInTestsFilterAndWizard()
         {
             AddScene(5000, "Crysis 3 Jungle");
@@ -233,6 +254,7 @@ namespace BenchStudioGpu2015.Tests
                 {
                     Assert.True(TestBox(d, "SceneName").ReadOnly);
                     TestBox(d, "TestName").Text = "Second test, new driver";
+                    Field<TabControl>(d, "tabControl1").SelectedIndex = 2;
                     TestBox(d, "GpuDriver").Text = "353.30";
                     d.DialogResult = DialogResult.OK;
                 });
@@ -241,6 +263,18 @@ namespace BenchStudioGpu2015.Tests
                 Assert.Equal("Second test, new driver", current["TestName"]);
                 Assert.Equal("353.30", TestRow(2)["GpuDriver"]);
                 Assert.Equal("First test", TestRow(1)["TestName"]);
+            }
+        }
+
+        [Fact]
+        public void Test_RemovedMeanwhileIsReported()
+        {
+            using (var f = new frmTest())
+            {
+                bool loaded = true;
+                var texts = Messages(DialogResult.OK, () => loaded = f.LoadData(9).Result);
+                Assert.False(loaded);
+                Assert.Contains("Record id=9 not found", texts.Single());
             }
         }
 

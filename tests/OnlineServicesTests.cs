@@ -42,7 +42,7 @@ namespace BenchStudioGpu2015.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
 
-            server = Run("dotnet", string.Format("\"{0}\" \"{1}\" --urls http://127.0.0.1:{2}", dll, DataDir, port));
+            server = Run("dotnet", string.Format("\"{0}\" \"{1}\" --urls http://127.0.0.1:{2} --Logging:LogLevel:Default=Warning", dll, DataDir, port));
             TestHelpers.WaitFor(() => Listening(port), 60000);
 
             oldUrls = UrlSettings.Select(s => settings["BenchStudioGpu2015_cz_quaneno_" + s]).ToArray();
@@ -52,7 +52,7 @@ namespace BenchStudioGpu2015.Tests
 
         static Process Run(string file, string arguments)
         {
-            return Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            return Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false });
         }
 
         static bool Listening(int port)
@@ -94,9 +94,9 @@ namespace BenchStudioGpu2015.Tests
             DataRow row = table.NewRow();
             foreach (DataColumn column in table.Columns)
                 if (!column.AllowDBNull && column.DefaultValue == DBNull.Value)
-                    row[column] = column.DataType == typeof(string) ? (object)"x" : Convert.ChangeType(1, column.DataType);
+                    row[column] = column.DataType == typeof(string) ? "x" : column.DataType == typeof(DateTime) ? (object)testDate : Convert.ChangeType(1, column.DataType);
             row["TestName"] = testName; row["IdScene"] = idScene; row["GpuName"] = gpuName; row["CpuName"] = cpuName;
-            row["TestDate"] = testDate; row["AverageFps"] = 61.5; row["GpuColor"] = "#FF0000";
+            row["AverageFps"] = 61.5; row["GpuColor"] = "#FF0000";
             table.Rows.Add(row);
             return new XmlExportImport().CreateTestXmlDocument(table.DefaultView[0], frameTimes);
         }
@@ -163,13 +163,24 @@ namespace BenchStudioGpu2015.Tests
         }
 
         [Fact]
+        public void Public_scenes_come_from_the_scenes_file()
+        {
+            using (var service = new DatabaseService())
+            {
+                BenchStudioDataSet.TestScenesDataTable scenes = service.LoadSceneFromDB();
+                Assert.Equal(new[] { 1, 2, 3 }, scenes.Select(r => r.IdScene));
+                Assert.Equal("Heaven Extreme", scenes[0]["SceneName"]);
+            }
+        }
+
+        [Fact]
         public void Public_test_is_added_to_the_project_with_its_frame_times()
         {
             string dir = TestHelpers.NewTempDir();
             var project = (ProjectsDataSet)GlobalType.GetField("projectDataSet").GetValue(null);
             project.Clear();
             project.Project.AddProjectRow("P", "", 0, "", "", "", "", dir, "P.bsx");
-            string header = ((dynamic)((System.Collections.IList)GlobalType.GetField("logFileTypes").GetValue(null))[5]).Header;
+            string header = ((System.Collections.Generic.Dictionary<int, LogFileType>)GlobalType.GetField("logFileTypes").GetValue(null))[5].Header;
             byte[] frames = Encoding.UTF8.GetBytes(header + "\n16.000,16.000,62.5\n17.000,16.500,58.8\n");
             int idGlobal = Publish(TestXml("Public", 1, "GPU P", "CPU P", DateTime.Today, frames)).IdTest;
             try
@@ -263,9 +274,19 @@ namespace BenchStudioGpu2015.Tests
             using (var service = new LicenseService())
                 Assert.Equal(0, service.GetUserAccount(10, "Tester", "tester@mail.example").Count);
             var form1 = new Form1();
-            typeof(Form1).GetMethod("userAccountToolStripButton_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(form1, new object[] { null, EventArgs.Empty });
-            form1.Dispose();
+            try
+            {
+                typeof(Form1).GetMethod("userAccountToolStripButton_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form1, new object[] { null, EventArgs.Empty });
+            }
+            finally
+            {
+                // The solution explorer stays bound to the static project data set after Dispose.
+                var explorer = (frmSolutionExplorer)GlobalType.GetField("solutionWnd").GetValue(null);
+                explorer.projectBindingSource.DataSource = null;
+                explorer.testsBindingSource.DataSource = null;
+                form1.Dispose();
+            }
         }
 
         [Fact]

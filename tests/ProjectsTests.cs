@@ -21,8 +21,10 @@ namespace BenchStudioGpu2015.Tests
         private static readonly List<KeyValuePair<Func<Form, bool>, Action<Form>>> _answers = new List<KeyValuePair<Func<Form, bool>, Action<Form>>>();
         public static readonly List<string> Messages = new List<string>();
 
-        static ProjectsUi()
+        private static void Start()
         {
+            if (_host != null)
+                return;
             var ready = new ManualResetEvent(false);
             var thread = new Thread(() =>
             {
@@ -42,6 +44,7 @@ namespace BenchStudioGpu2015.Tests
 
         public static void Run(Action action)
         {
+            Start();
             Exception error = null;
             _host.Invoke((Action)(() =>
             {
@@ -194,19 +197,12 @@ namespace BenchStudioGpu2015.Tests
     {
         private static readonly string Home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
-        // Global is internal to the program: its fields are read by name.
-        private static readonly Type GlobalType = typeof(Form1).Assembly.GetType("BenchStudioGpu2015.Global");
-        private static object G(string field) { return GlobalType.GetField(field).GetValue(null); }
-        private static void SetG(string field, object value) { GlobalType.GetField(field).SetValue(null, value); }
-        private static ProjectsDataSet Data { get { return (ProjectsDataSet)G("projectDataSet"); } }
-        private static frmSolutionExplorer SolutionWnd { get { return (frmSolutionExplorer)G("solutionWnd"); } }
-        private static frmProperties PropertyWnd { get { return (frmProperties)G("propertyWnd"); } }
 
         /// <summary>The main window as the program starts it, without its Load (licence) and Shown (news) steps.</summary>
         private static Form1 StartForm1()
         {
-            Data.Clear();
-            Data.AcceptChanges();
+            Global.projectDataSet.Clear();
+            Global.projectDataSet.AcceptChanges();
             Form1 form1 = new Form1();
             form1.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form1, "Form1_Load");
             form1.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form1, "Form1_Shown");
@@ -217,7 +213,7 @@ namespace BenchStudioGpu2015.Tests
 
         private static void Stop(Form1 form1)
         {
-            Data.AcceptChanges();
+            Global.projectDataSet.AcceptChanges();
             if (!form1.IsDisposed)
             {
                 form1.Close();
@@ -246,7 +242,7 @@ namespace BenchStudioGpu2015.Tests
 
         private static TreeView SolutionTree()
         {
-            return ProjectsUi.Field<TreeView>(SolutionWnd, "treeView1");
+            return ProjectsUi.Field<TreeView>(Global.solutionWnd, "treeView1");
         }
 
         [Fact]
@@ -275,7 +271,7 @@ namespace BenchStudioGpu2015.Tests
                     Assert.Equal("Project name must not be empty", refused);
                     string file = Path.Combine(Home, "MyBenchProjects", name, name + ".bsx");
                     Assert.True(File.Exists(file));
-                    Assert.Equal(new[] { 3, 8 }, Data.Charts.Select(c => c.IdChart).ToArray());
+                    Assert.Equal(new[] { 3, 8 }, Global.projectDataSet.Charts.Select(c => c.IdChart).ToArray());
                     Assert.Equal(name, SolutionTree().Nodes[0].Text);
                     Assert.EndsWith(name, form1.Text);
 

@@ -27,15 +27,25 @@ namespace BenchStudioGpu2015.Tests
         public static List<string> Answering(DialogResult answer, Action action)
         {
             var texts = new List<string>();
+            Handling(form =>
+            {
+                texts.Add(AllText(form));
+                form.DialogResult = answer;
+                form.Close();
+            }, action);
+            return texts;
+        }
+
+        /// <summary>Runs the action; each modal window that opens meanwhile is handed to handle once.</summary>
+        public static void Handling(Action<Form> handle, Action action)
+        {
+            var seen = new HashSet<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    texts.Add(AllText(form));
-                    form.DialogResult = answer;
-                    form.Close();
-                }
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    if (seen.Add(form))
+                        handle(form);
             };
             timer.Start();
             try
@@ -47,7 +57,19 @@ namespace BenchStudioGpu2015.Tests
                 timer.Stop();
                 timer.Dispose();
             }
-            return texts;
+        }
+
+        /// <summary>A private field of the program's object (a form's control, say).</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>Calls a private event handler of the program's object, as a click would.</summary>
+        public static void Click(object owner, string handler)
+        {
+            owner.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)
+                .Invoke(owner, new object[] { owner, EventArgs.Empty });
         }
 
         /// <summary>Pumps window messages until the condition holds (async handlers finish this way).</summary>

@@ -121,7 +121,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public string Text { get; set; } = "";
         public Color ForeColor { get; set; } = Color.Empty;
         public Font Font { get; set; }
-        public ContentAlignment Alignment { get; set; } = ContentAlignment.MiddleCenter;
     }
 
     public class ChartArea : ChartBoxElement
@@ -184,10 +183,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public ChartDashStyle LineDashStyle { get; set; } = ChartDashStyle.Solid;
     }
 
-    public class TickMark : Grid
-    {
-        public float Size { get; set; } = 1F;
-    }
+    public class TickMark : Grid { }
 
     public class Series : ChartBoxElement
     {

@@ -4,6 +4,7 @@
 using System;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace SKGL
 {
@@ -33,16 +34,13 @@ namespace SKGL
 
         public string Key { get; set; }
 
+        // The key's twenty letters without the dashes, or null when it is not of that form.
         private string Letters
         {
             get
             {
-                string[] groups = (Key ?? string.Empty).Trim().ToUpperInvariant().Split('-');
-                if (groups.Length != 4) return null;
-                foreach (string g in groups)
-                    if (g.Length != 5 || g.Trim('A', 'B', 'C', 'D', 'E', 'F', 'G', 'H', 'I', 'J', 'K', 'L', 'M', 'N', 'O', 'P', 'Q', 'R', 'S', 'T', 'U', 'V', 'W', 'X', 'Y', 'Z').Length != 0)
-                        return null;
-                return string.Concat(groups);
+                string key = (Key ?? string.Empty).Trim().ToUpperInvariant();
+                return Regex.IsMatch(key, "^[A-Z]{5}(-[A-Z]{5}){3}$") ? key.Replace("-", "") : null;
             }
         }
 

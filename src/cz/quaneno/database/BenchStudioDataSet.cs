@@ -8,7 +8,6 @@ namespace BenchStudioGpu2015.cz.quaneno.database {
     /// The tables the online services pass: FakeReports, TestScenes (public scenes), Tests (public
     /// tests), News and BenchStudioGpuUsers.
     /// </summary>
-    [Serializable]
     public partial class BenchStudioDataSet : DataSet {
 
         public BenchStudioDataSet() {
@@ -86,7 +85,6 @@ namespace BenchStudioGpu2015.cz.quaneno.database {
             }
         }
 
-        [Serializable]
         public class TestScenesDataTable : ServiceTable<TestScenesRow> {
 
             public TestScenesDataTable() : base("TestScenes", SceneColumns) {
@@ -101,14 +99,12 @@ namespace BenchStudioGpu2015.cz.quaneno.database {
             }
         }
 
-        [Serializable]
         public class TestsDataTable : ServiceTable<DataRow> {
 
             public TestsDataTable() : base("Tests", TestColumns) {
             }
         }
 
-        [Serializable]
         public class NewsDataTable : ServiceTable<NewsRow> {
 
             public NewsDataTable() : base("News", "IdNews", typeof(int), "DateNews", typeof(DateTime),
@@ -130,7 +126,6 @@ namespace BenchStudioGpu2015.cz.quaneno.database {
             }
         }
 
-        [Serializable]
         public class BenchStudioGpuUsersDataTable : ServiceTable<DataRow> {
 
             public BenchStudioGpuUsersDataTable() : base("BenchStudioGpuUsers", "IdUser", typeof(int),
@@ -139,7 +134,6 @@ namespace BenchStudioGpu2015.cz.quaneno.database {
         }
 
         // The rest of FakeReports (its columns and rows are built in BenchStudioDataSet.Designer.cs).
-        [Serializable]
         public partial class FakeReportsDataTable {
 
             private DataColumn columnid, columnIdTest, columnTestName, columnTestNote, columnIdScene, columnSceneName,
