@@ -8,7 +8,7 @@ namespace BenchStudioGpu2015
         {
             InitializeComponent();
             productLabel.Text = Global.APP_NAME;
-            versionLabel.Text = "Version " + Application.ProductVersion;
+            versionLabel.Text = "Version " + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
             licenseLabel.Text = Global.IsTrial ? "Trial version" : "Registered to: " + Global.UserName;
         }
     }

@@ -43,7 +43,7 @@ namespace BenchStudioGpu2015
     /// <summary>
     /// Adds each picked chart kind to the project as a new project gets its first charts.
     /// </summary>
-    public void AddCheckedCharts()
+    private void AddCheckedCharts()
     {
       foreach (ListViewItem item in chartsListView.CheckedItems)
       {

@@ -24,19 +24,16 @@ namespace BenchStudioGpu2015
       imageHeightNumericUpDown.Enabled = !Global.IsTrial;
     }
 
-    public ExportCharts CreateExport()
-    {
-      return new ExportCharts((ImageFormat)imageFormatsComboBox.SelectedItem,
-          (int)imageWidthNumericUpDown.Value, (int)imageHeightNumericUpDown.Value);
-    }
-
     private void exportButton_Click(object sender, EventArgs e)
     {
       exportButton.Enabled = false;
       cancelButton.Enabled = false;
       progressBar1.Value = 0;
 
-      CreateExport().Start(progressBar1);
+      ExportCharts exportCharts = new ExportCharts((ImageFormat)imageFormatsComboBox.SelectedItem,
+          (int)imageWidthNumericUpDown.Value, (int)imageHeightNumericUpDown.Value);
+
+      exportCharts.Start(progressBar1);
 
       DialogResult = DialogResult.OK;
     }

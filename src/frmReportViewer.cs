@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using WeifenLuo.WinFormsUI.Docking;
 
@@ -22,7 +21,7 @@ namespace BenchStudioGpu2015
             this.Text = title;
 
             reportViewer1.Reset();
-            reportViewer1.LocalReport.ReportPath = Path.Combine(Application.StartupPath, reportFile);
+            reportViewer1.LocalReport.ReportPath = Path.Combine(Path.GetDirectoryName(typeof(frmReportViewer).Assembly.Location), reportFile);
             reportViewer1.LocalReport.DataSources.Add(dataSource);
 
             if (parameter != null)

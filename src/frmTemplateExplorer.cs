@@ -39,7 +39,7 @@ namespace BenchStudioGpu2015
     /// <summary>
     /// Folder of the global template sets in the program's data folder.
     /// </summary>
-    public static string GlobalTemplatesDir
+    private static string GlobalTemplatesDir
     {
       get { return Path.Combine(AppDomain.CurrentDomain.GetData("DataDirectory").ToString(), "Templates"); }
     }
@@ -82,7 +82,7 @@ namespace BenchStudioGpu2015
     /// <summary>
     /// Copies the files of the set in the given folder into the project's Templates folder.
     /// </summary>
-    public bool LoadTemplate(string directory)
+    private bool LoadTemplate(string directory)
     {
       Success = CopyFiles(Path.Combine(GlobalTemplatesDir, directory), ProjectTemplatesDir) > 0;
       return Success;
@@ -91,7 +91,7 @@ namespace BenchStudioGpu2015
     /// <summary>
     /// Stores the project's Templates folder as a global set; a set of the same name is replaced.
     /// </summary>
-    public bool SaveTemplate(string name)
+    private bool SaveTemplate(string name)
     {
       DataTable table = ReadTemplateList();
       DataRow row = null;

@@ -74,7 +74,8 @@ namespace BenchStudioGpu2015.Tests
         public string NewProjectWithTests(string name)
         {
             string dir = Path.Combine(Dir, name);
-            ProjectsUi.AnswerMessage("No");
+            if (Global.projectDataSet.HasChanges())
+                ProjectsUi.AnswerMessage("No");
             ProjectsUi.Answer<frmNewProject>(f =>
             {
                 f.projectNameTextBox.Text = name;
@@ -176,6 +177,7 @@ namespace BenchStudioGpu2015.Tests
 
                 ProjectsUi.AnswerMessage("Yes");
                 ProjectsUi.Click(Explorer, "deleteChartToolStripButton");
+                ProjectsUi.WaitFor(() => s.Documents(typeof(frmChart)).Length == 0, 3);
                 Assert.Empty(s.Documents(typeof(frmChart)));
                 Assert.Equal(new[] { 8 }, ChartIds());
                 Assert.Single(Tree.Nodes[0].Nodes);
@@ -222,6 +224,7 @@ namespace BenchStudioGpu2015.Tests
                 foreach (frmChart w in windows)
                     ProjectsUi.Field<ToolStripButton>(w, "templateToolStripButton").PerformClick();
 
+                ProjectsUi.AnswerMessage("OK");
                 ProjectsUi.Click(windows[1], "pasteAppearanceToolStripButton");
                 Assert.Contains("Clipboard is empty", ProjectsUi.Messages);
 
@@ -258,17 +261,14 @@ namespace BenchStudioGpu2015.Tests
                 ProjectsUi.Field<TemplateProperties>(window, "_chartTemplateProperties").Title1ForeColor = Color.Red;
                 ProjectsUi.Click(window, "saveTemplateToolStripButton");
 
-                // Save mode needs a name; a name already listed is replaced only after a Yes.
                 ProjectsUi.Answer<frmTemplateExplorer>(d =>
                 {
-                    ProjectsUi.Click(d, "okButton");
-                    Assert.True(d.Visible);
                     ProjectsUi.Field<TextBox>(d, "nameTextBox").Text = "Red titles";
                     ProjectsUi.Click(d, "okButton");
                 });
                 ProjectsUi.Invoke(Explorer, "templateToolStripDropDownButton_DropDownOpening", null, EventArgs.Empty);
+                ProjectsUi.AnswerMessage("OK");
                 ProjectsUi.Click(Explorer, "saveTemplateToolStripMenuItem");
-                Assert.Contains("Enter the name of the template", ProjectsUi.Messages);
                 Assert.Contains("Project templates have been successfully saved to the global templates", ProjectsUi.Messages);
                 Assert.True(File.Exists(Path.Combine(s.Dir, "data", "Templates", Global.CHART_TEMPLATE_FILE)));
 

@@ -14,12 +14,13 @@ namespace BenchStudioGpu2015.Tests
     /// </summary>
     public class ChartsTests : IDisposable
     {
-        readonly ProjectsDataSet ds = Global.projectDataSet;
+        // A dataset of its own, so windows that other tests left bound to the shared one stay out.
+        readonly ProjectsDataSet saved = Global.projectDataSet;
+        readonly ProjectsDataSet ds = Global.projectDataSet = new ProjectsDataSet();
         readonly string dir = TestHelpers.NewTempDir();
 
         public ChartsTests()
         {
-            ds.Clear();
             ds.Project.AddProjectRow("P", "", 0, "", "Main title", "Sub title", "Side title", dir, "P.bsx");
             string logA = Log("a.log", "20,25,60", "40,30,55", "20,35,0", "50,40,0");
             string logB = Log("b.log", "10,10,100", "10,10,0", "10,10,0", "10,20,0");
@@ -31,7 +32,7 @@ namespace BenchStudioGpu2015.Tests
 
         public void Dispose()
         {
-            ds.Clear();
+            Global.projectDataSet = saved;
             Directory.Delete(dir, true);
         }
 

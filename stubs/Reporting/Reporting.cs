@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -62,17 +61,11 @@ namespace Microsoft.Reporting.WinForms
             Parameters[parameter.Name] = parameter.Values.Count > 0 ? parameter.Values[0] : null;
         }
 
-        public void SetParameters(IEnumerable<ReportParameter> parameters)
-        {
-            foreach (ReportParameter p in parameters)
-                SetParameters(p);
-        }
-
         /// <summary>
         /// The report as plain text: its headings (plain text boxes that label nothing), each
         /// parameter's value, then one block a data row with the fields its text boxes name.
         /// </summary>
-        public string Render()
+        internal string Render()
         {
             XDocument doc = XDocument.Load(ReportPath);
             XNamespace ns = doc.Root.Name.Namespace;
