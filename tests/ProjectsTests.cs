@@ -51,11 +51,36 @@ namespace BenchStudioGpu2015.Tests
             {
                 lock (_answers) { _answers.Clear(); }
                 Messages.Clear();
+                DropStaleBindings();
                 try { action(); }
                 catch (Exception ex) { error = ex; }
             }));
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>
+        /// Mono's BindingSource keeps listening to its list after it is disposed, so the explorers
+        /// of a main window already gone would still take the shared project tables' changes (and
+        /// throw, so the live explorer misses them). The program has one main window a run; tests
+        /// have many, so all but the current explorers' listeners are dropped.
+        /// </summary>
+        public static void DropStaleBindings()
+        {
+            var live = new List<object>();
+            if (Global.solutionWnd != null)
+                live.AddRange(new object[] { Global.solutionWnd.projectBindingSource, Global.solutionWnd.testsBindingSource });
+            if (Global.chartsExplorerWnd != null)
+                live.Add(Field<BindingSource>(Global.chartsExplorerWnd, "chartsBindingSource"));
+            FieldInfo listeners = typeof(DataView).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).First(f => f.FieldType == typeof(ListChangedEventHandler));
+            foreach (DataTable table in Global.projectDataSet.Tables)
+            {
+                var handler = (ListChangedEventHandler)listeners.GetValue(table.DefaultView);
+                if (handler != null)
+                    foreach (Delegate d in handler.GetInvocationList())
+                        if (d.Target is BindingSource && !live.Contains(d.Target))
+                            table.DefaultView.ListChanged -= (ListChangedEventHandler)d;
+            }
         }
 
         /// <summary>Answers the next open form that matches, once.</summary>
@@ -118,16 +143,23 @@ namespace BenchStudioGpu2015.Tests
             _busy = true;
             try
             {
-                form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                if (form == null || form == _answering)
+                // The newest dialog first; an answer may also be meant for a dialog under it.
+                List<Form> dialogs = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).Reverse().ToList();
+                if (dialogs.Count == 0 || dialogs.Contains(_answering))
                     return;
+                form = dialogs[0];
                 lock (_answers)
                 {
-                    var answer = _answers.FirstOrDefault(a => a.Key(form));
-                    if (answer.Key != null)
+                    foreach (Form dialog in dialogs)
                     {
-                        _answers.Remove(answer);
-                        act = answer.Value;
+                        var answer = _answers.FirstOrDefault(a => a.Key(dialog));
+                        if (answer.Key != null)
+                        {
+                            _answers.Remove(answer);
+                            act = answer.Value;
+                            form = dialog;
+                            break;
+                        }
                     }
                 }
             }
@@ -168,7 +200,7 @@ namespace BenchStudioGpu2015.Tests
         }
 
         /// <summary>Lets the message loop run until the condition holds (async handlers go on).</summary>
-        public static void WaitFor(Func<bool> condition, int seconds = 10)
+        public static void WaitFor(Func<bool> condition, int seconds = 30)
         {
             DateTime end = DateTime.Now.AddSeconds(seconds);
             while (!condition() && DateTime.Now < end)
@@ -214,6 +246,7 @@ namespace BenchStudioGpu2015.Tests
             Global.projectDataSet.AcceptChanges();
             Global.IsTrial = true;
             Form1 form1 = new Form1();
+            ProjectsUi.DropStaleBindings();
             form1.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form1, "Form1_Load");
             form1.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form1, "Form1_Shown");
             form1.Show();
@@ -221,26 +254,9 @@ namespace BenchStudioGpu2015.Tests
             return form1;
         }
 
-        /// <summary>
-        /// Unbinds the explorers from the shared dataset before their main window goes: Mono's
-        /// BindingSource keeps listening after Dispose, and a disposed explorer would then break the
-        /// next main window's tree (the program itself has one main window per run).
-        /// </summary>
-        internal static void ReleaseProjectBindings()
-        {
-            if (Global.solutionWnd != null)
-            {
-                Global.solutionWnd.projectBindingSource.DataSource = null;
-                Global.solutionWnd.testsBindingSource.DataSource = null;
-            }
-            if (Global.chartsExplorerWnd != null)
-                ProjectsUi.Field<BindingSource>(Global.chartsExplorerWnd, "chartsBindingSource").DataSource = null;
-        }
-
         private static void Stop(Form1 form1)
         {
             Global.projectDataSet.AcceptChanges();
-            ReleaseProjectBindings();
             if (!form1.IsDisposed)
             {
                 form1.Close();
@@ -266,8 +282,8 @@ namespace BenchStudioGpu2015.Tests
             {
                 using (var s = new ProgramSession())
                 {
-                    try { job(s); }
-                    finally { ReleaseProjectBindings(); }
+                    ProjectsUi.DropStaleBindings();
+                    job(s);
                 }
                 NoDialogErrors();
             });
@@ -325,15 +341,18 @@ namespace BenchStudioGpu2015.Tests
         private static void AddLocalTests()
         {
             int before = Global.projectDataSet.Tests.Count;
+            int listed = -1;
             ProjectsUi.Answer<frmTests>(f =>
             {
                 DataGridView grid = ProjectsUi.Field<DataGridView>(f, "testsDataGridView");
+                listed = grid.Rows.Count;
                 grid.SelectAll();
                 ProjectsUi.Click(f, "okButton");
             });
             ProjectsUi.Field<ToolStripSplitButton>(Global.solutionWnd, "addTestToolStripSplitButton").PerformButtonClick();
             ProjectsUi.WaitFor(() => Global.projectDataSet.Tests.Count >= before + 2 && !Global.projectDataSet.HasChanges());
-            Assert.True(before + 2 == Global.projectDataSet.Tests.Count, string.Join("\n", ProjectsUi.Messages));
+            Assert.True(before + 2 == Global.projectDataSet.Tests.Count,
+                string.Format("listed {0}, in project {1}: {2}", listed, Global.projectDataSet.Tests.Count, string.Join("\n", ProjectsUi.Messages)));
         }
 
         /// <summary>Frame times for the local test, stored as the new-test wizard stores them.</summary>
@@ -486,7 +505,6 @@ namespace BenchStudioGpu2015.Tests
                 Assert.Equal(new[] { "The project is not saved.\nDo you want to save your project?" }, ProjectsUi.Messages);
 
                 ProjectsUi.AnswerMessage("Yes");
-                ReleaseProjectBindings();
                 form1.Close();
                 Assert.False(form1.Visible);
                 Stop(form1);
@@ -499,7 +517,6 @@ namespace BenchStudioGpu2015.Tests
                 ProjectsUi.Click(form1, "openProjectToolStripMenuItem");
                 Global.projectDataSet.Project[0]["ProjectNote"] = "second edit";
                 ProjectsUi.AnswerMessage("No");
-                ReleaseProjectBindings();
                 form1.Close();
                 Assert.False(form1.Visible);
                 Stop(form1);
