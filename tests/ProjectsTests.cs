@@ -47,13 +47,25 @@ namespace BenchStudioGpu2015.Tests
         {
             Start();
             Exception error = null;
+            // Mono's WindowsFormsSynchronizationContext posts every await continuation to one
+            // static control, made on the first thread that used Windows Forms in the process
+            // (maybe a test thread that no longer pumps). While a job runs it points at this thread.
+            FieldInfo invokeControl = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
+            object previous = invokeControl == null ? null : invokeControl.GetValue(null);
             _host.Invoke((Action)(() =>
             {
                 lock (_answers) { _answers.Clear(); }
                 Messages.Clear();
                 DropStaleBindings();
+                if (invokeControl != null)
+                    invokeControl.SetValue(null, _host);
                 try { action(); }
                 catch (Exception ex) { error = ex; }
+                finally
+                {
+                    if (invokeControl != null)
+                        invokeControl.SetValue(null, previous);
+                }
             }));
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
@@ -345,14 +357,14 @@ namespace BenchStudioGpu2015.Tests
             ProjectsUi.Answer<frmTests>(f =>
             {
                 DataGridView grid = ProjectsUi.Field<DataGridView>(f, "testsDataGridView");
-                listed = grid.Rows.Count;
                 grid.SelectAll();
+                listed = f.DataList.Count;
                 ProjectsUi.Click(f, "okButton");
             });
             ProjectsUi.Field<ToolStripSplitButton>(Global.solutionWnd, "addTestToolStripSplitButton").PerformButtonClick();
             ProjectsUi.WaitFor(() => Global.projectDataSet.Tests.Count >= before + 2 && !Global.projectDataSet.HasChanges());
             Assert.True(before + 2 == Global.projectDataSet.Tests.Count,
-                string.Format("listed {0}, in project {1}: {2}", listed, Global.projectDataSet.Tests.Count, string.Join("\n", ProjectsUi.Messages)));
+                string.Format("picked {0}, in project {1}: {2}", listed, Global.projectDataSet.Tests.Count, string.Join("\n", ProjectsUi.Messages)));
         }
 
         /// <summary>Frame times for the local test, stored as the new-test wizard stores them.</summary>
