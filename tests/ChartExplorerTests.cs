@@ -107,7 +107,7 @@ namespace BenchStudioGpu2015.Tests
     public class ChartExplorerTests
     {
         private static frmChartExplorer Explorer { get { return Global.chartsExplorerWnd; } }
-        private static TreeView Tree { get { return ProjectsUi.Field<TreeView>(Explorer, "treeView1"); } }
+        private static TreeView Tree { get { return TestHelpers.Field<TreeView>(Explorer, "treeView1"); } }
 
         private static frmChartExplorer.ChartTreeNode Select(int index)
         {
@@ -135,7 +135,7 @@ namespace BenchStudioGpu2015.Tests
             int offered = -1;
             ProjectsUi.Answer<frmChartSelector>(d =>
             {
-                ListView list = ProjectsUi.Field<ListView>(d, "chartsListView");
+                ListView list = TestHelpers.Field<ListView>(d, "chartsListView");
                 offered = list.Items.Count;
                 foreach (int i in rows)
                     list.Items[i].Checked = true;
@@ -222,13 +222,13 @@ namespace BenchStudioGpu2015.Tests
                 ProjectsUi.Click(Explorer, "openToolStripButton");
                 var windows = s.Documents(typeof(frmChart)).Select(c => (frmChart)c.DockHandler.Form).ToArray();
                 foreach (frmChart w in windows)
-                    ProjectsUi.Field<ToolStripButton>(w, "templateToolStripButton").PerformClick();
+                    TestHelpers.Field<ToolStripButton>(w, "templateToolStripButton").PerformClick();
 
                 ProjectsUi.AnswerMessage("OK");
                 ProjectsUi.Click(windows[1], "pasteAppearanceToolStripButton");
                 Assert.Contains("Clipboard is empty", ProjectsUi.Messages);
 
-                var template = ProjectsUi.Field<TemplateProperties>(windows[0], "_chartTemplateProperties");
+                var template = TestHelpers.Field<TemplateProperties>(windows[0], "_chartTemplateProperties");
                 template.Title1ForeColor = Color.Red;
                 ProjectsUi.Click(windows[0], "saveTemplateToolStripButton");
                 ProjectsUi.Click(windows[0], "refreshToolStripButton");
@@ -237,14 +237,14 @@ namespace BenchStudioGpu2015.Tests
 
                 ProjectsUi.Click(windows[0], "copyAppearanceToolStripButton");
                 ProjectsUi.Click(windows[1], "pasteAppearanceToolStripButton");
-                Assert.Equal(Color.Red.ToArgb(), ProjectsUi.Field<TemplateProperties>(windows[1], "_chartTemplateProperties").Title1ForeColor.ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), TestHelpers.Field<TemplateProperties>(windows[1], "_chartTemplateProperties").Title1ForeColor.ToArgb());
                 ProjectsUi.Click(windows[1], "saveTemplateToolStripButton");
                 Assert.Equal(2, Directory.GetFiles(Path.Combine(dir, "Templates")).Length);
 
                 ProjectsUi.AnswerMessage("Yes");
                 ProjectsUi.Click(windows[1], "deleteTemplateToolStripButton");
                 Assert.Equal(files, Directory.GetFiles(Path.Combine(dir, "Templates")));
-                Assert.NotEqual(Color.Red.ToArgb(), ProjectsUi.Field<TemplateProperties>(windows[1], "_chartTemplateProperties").Title1ForeColor.ToArgb());
+                Assert.NotEqual(Color.Red.ToArgb(), TestHelpers.Field<TemplateProperties>(windows[1], "_chartTemplateProperties").Title1ForeColor.ToArgb());
             });
         }
 
@@ -257,13 +257,13 @@ namespace BenchStudioGpu2015.Tests
                 Select(0);
                 ProjectsUi.Click(Explorer, "openToolStripButton");
                 var window = (frmChart)s.Documents(typeof(frmChart))[0].DockHandler.Form;
-                ProjectsUi.Field<ToolStripButton>(window, "templateToolStripButton").PerformClick();
-                ProjectsUi.Field<TemplateProperties>(window, "_chartTemplateProperties").Title1ForeColor = Color.Red;
+                TestHelpers.Field<ToolStripButton>(window, "templateToolStripButton").PerformClick();
+                TestHelpers.Field<TemplateProperties>(window, "_chartTemplateProperties").Title1ForeColor = Color.Red;
                 ProjectsUi.Click(window, "saveTemplateToolStripButton");
 
                 ProjectsUi.Answer<frmTemplateExplorer>(d =>
                 {
-                    ProjectsUi.Field<TextBox>(d, "nameTextBox").Text = "Red titles";
+                    TestHelpers.Field<TextBox>(d, "nameTextBox").Text = "Red titles";
                     ProjectsUi.Click(d, "okButton");
                 });
                 ProjectsUi.Invoke(Explorer, "templateToolStripDropDownButton_DropDownOpening", null, EventArgs.Empty);
@@ -278,7 +278,7 @@ namespace BenchStudioGpu2015.Tests
                 string[] listed = null;
                 ProjectsUi.Answer<frmTemplateExplorer>(d =>
                 {
-                    ListView list = ProjectsUi.Field<ListView>(d, "templatesListView");
+                    ListView list = TestHelpers.Field<ListView>(d, "templatesListView");
                     listed = list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
                     list.Items[0].Selected = true;
                     ProjectsUi.Click(d, "okButton");
@@ -288,7 +288,7 @@ namespace BenchStudioGpu2015.Tests
                 Assert.Equal(Directory.GetFiles(Path.Combine(dir1, "Templates")).Select(Path.GetFileName),
                     Directory.GetFiles(Path.Combine(dir2, "Templates")).Select(Path.GetFileName));
                 window = (frmChart)s.Documents(typeof(frmChart))[0].DockHandler.Form;
-                Assert.Equal(Color.Red.ToArgb(), ProjectsUi.Field<TemplateProperties>(window, "_chartTemplateProperties").Title1ForeColor.ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), TestHelpers.Field<TemplateProperties>(window, "_chartTemplateProperties").Title1ForeColor.ToArgb());
             });
         }
 
@@ -301,7 +301,7 @@ namespace BenchStudioGpu2015.Tests
                 AddCharts(2);
                 Select(1);
                 ProjectsUi.Click(Explorer, "enableToolStripMenuItem");
-                ProjectsUi.Field<ToolStripSplitButton>(s.Form1, "exportToolStripSplitButton").PerformButtonClick();
+                TestHelpers.Field<ToolStripSplitButton>(s.Form1, "exportToolStripSplitButton").PerformButtonClick();
 
                 string exports = Path.Combine(dir, "Exports");
                 Assert.Equal(new[] { "ResultCompFrameRateChart.Png", "ResultRateMaxAvgMinChart.Png", "index.html" },
@@ -325,8 +325,8 @@ namespace BenchStudioGpu2015.Tests
                     bool enabled = !trial;
                     ProjectsUi.Answer<frmExportCharts>(d =>
                     {
-                        var width = ProjectsUi.Field<NumericUpDown>(d, "imageWidthNumericUpDown");
-                        var format = ProjectsUi.Field<ComboBox>(d, "imageFormatsComboBox");
+                        var width = TestHelpers.Field<NumericUpDown>(d, "imageWidthNumericUpDown");
+                        var format = TestHelpers.Field<ComboBox>(d, "imageFormatsComboBox");
                         enabled = width.Enabled && format.Enabled;
                         if (!trial)
                         {

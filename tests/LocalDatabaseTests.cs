@@ -35,8 +35,6 @@ namespace BenchStudioGpu2015.Tests
             AppDomain.CurrentDomain.SetData("DataDirectory", null);
         }
 
-        static T F<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
-
         static object Call(object o, string method, params object[] args)
         {
             // No arguments stands for an event handler's (sender, e); null for a method without any.
@@ -78,32 +76,32 @@ namespace BenchStudioGpu2015.Tests
             int round = 0;
             return f =>
             {
-                var nameBox = F<TextBox>(f, "gpuNameTextBox");
+                var nameBox = TestHelpers.Field<TextBox>(f, "gpuNameTextBox");
                 if (round++ == 0)
                 {
                     nameBox.Text = "";
                 }
                 else
                 {
-                    errors.Add(F<ErrorProvider>(f, "errorProvider1").GetError(nameBox));
+                    errors.Add(TestHelpers.Field<ErrorProvider>(f, "errorProvider1").GetError(nameBox));
                     Enter(f, "gpuNameTextBox", name);
                     Enter(f, "chipMakerComboBox", chipMaker);
                     Enter(f, "gpuBaseClockNumericUpDown", baseClock);
                     Enter(f, "tMUsNumericUpDown", tmus);
                 }
-                F<Button>(f, "okButton").PerformClick();
+                TestHelpers.Field<Button>(f, "okButton").PerformClick();
             };
         }
 
         /// <summary>As the user does: shows the control's tab, enters the value and leaves the control.</summary>
         static void Enter(Form f, string control, object value)
         {
-            var c = F<Control>(f, control);
+            var c = TestHelpers.Field<Control>(f, control);
             for (Control p = c.Parent; p != null; p = p.Parent)
                 if (p is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
             c.Focus();
             if (c is NumericUpDown n) n.Value = Convert.ToDecimal(value); else c.Text = (string)value;
-            F<Button>(f, "okButton").Focus();
+            TestHelpers.Field<Button>(f, "okButton").Focus();
         }
 
         static IEnumerable<Control> All(Control c)
@@ -111,7 +109,7 @@ namespace BenchStudioGpu2015.Tests
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         }
 
-        static int Count(Form f, string bindingSource) { return F<BindingSource>(f, bindingSource).Count; }
+        static int Count(Form f, string bindingSource) { return TestHelpers.Field<BindingSource>(f, bindingSource).Count; }
 
         [Fact]
         public void TestGpus_NewGpusAreSavedAndFoundByNameAndChipMaker()
@@ -128,15 +126,15 @@ namespace BenchStudioGpu2015.Tests
                 Assert.Equal(new[] { "Gpu name must not be empty", "Gpu name must not be empty" }, errors);
                 Assert.Equal(2, Count(gpus, "testGPUsBindingSource"));
                 Assert.Equal(new[] { 1, 2 }, new[] { "GTX 970", "R9 290" }.Select(n =>
-                    (int)F<BenchStudioGpu2015DataSet>(gpus, "benchStudioGpu2015DataSet").TestGPUs.Select("GpuName = '" + n + "'")[0]["IdGpu"]));
+                    (int)TestHelpers.Field<BenchStudioGpu2015DataSet>(gpus, "benchStudioGpu2015DataSet").TestGPUs.Select("GpuName = '" + n + "'")[0]["IdGpu"]));
 
-                F<ToolStripTextBox>(gpus, "searchGpuNameToolStripTextBox").Text = "97";
+                TestHelpers.Field<ToolStripTextBox>(gpus, "searchGpuNameToolStripTextBox").Text = "97";
                 Call(gpus, "refreshToolStripButton_Click");
                 Assert.Equal("GTX 970", gpus.Data["GpuName"]);
                 Assert.Equal(1050 * 104 / 1000.0, (double)gpus.Data["TexRate"], 6);
 
-                F<ToolStripTextBox>(gpus, "searchGpuNameToolStripTextBox").Text = "";
-                F<ToolStripComboBox>(gpus, "searchChipmakerToolStripComboBox").Text = "amd";
+                TestHelpers.Field<ToolStripTextBox>(gpus, "searchGpuNameToolStripTextBox").Text = "";
+                TestHelpers.Field<ToolStripComboBox>(gpus, "searchChipmakerToolStripComboBox").Text = "amd";
                 Call(gpus, "refreshToolStripButton_Click");
                 Assert.Equal(1, Count(gpus, "testGPUsBindingSource"));
                 Assert.Equal("R9 290", gpus.Data["GpuName"]);
@@ -162,7 +160,7 @@ namespace BenchStudioGpu2015.Tests
                     Enter(f, "memoryTypeTextBox", "GDDR5");
                     Enter(f, "memorySizeNumericUpDown", 3.5m);
                     Enter(f, "memoryClockNumericUpDown", 7000);
-                    F<Button>(f, "okButton").PerformClick();
+                    TestHelpers.Field<Button>(f, "okButton").PerformClick();
                 }, DialogResult.OK, () => Call(gpus, "openToolStripButton_Click"));
                 var table = new BenchStudioGpu2015DataSet.TestGPUsDataTable();
                 new TestGPUsTableAdapter().FillByIdGpu(table, 1);
@@ -190,9 +188,9 @@ namespace BenchStudioGpu2015.Tests
                 gpus.Show();
                 gpus.LoadData(-1);
                 With(GpuDialog("GTX 970", "NVIDIA", 1050, 104, errors), DialogResult.OK, () => Call(gpus, "newToolStripMenuItem_Click"));
-                Assert.True(F<ToolStripButton>(gpus, "newToolStripButton").Enabled);
+                Assert.True(TestHelpers.Field<ToolStripButton>(gpus, "newToolStripButton").Enabled);
                 With(GpuDialog("GTX 980", "NVIDIA", 1126, 128, errors), DialogResult.OK, () => Call(gpus, "newToolStripMenuItem_Click"));
-                Assert.False(F<ToolStripButton>(gpus, "newToolStripButton").Enabled);
+                Assert.False(TestHelpers.Field<ToolStripButton>(gpus, "newToolStripButton").Enabled);
             }
         }
 
@@ -214,15 +212,15 @@ namespace BenchStudioGpu2015.Tests
             using (var wizard = new frmNewTestWizard())
             {
                 wizard.Show();
-                F<TextBox>(wizard, "testNameTextBox").Text = testName;
-                F<RadioButton>(wizard, logFile != null ? "logBasedRadioButton" : "emptyTestRadioButton").Checked = true;
+                TestHelpers.Field<TextBox>(wizard, "testNameTextBox").Text = testName;
+                TestHelpers.Field<RadioButton>(wizard, logFile != null ? "logBasedRadioButton" : "emptyTestRadioButton").Checked = true;
                 if (logFile != null) wizard.GetType().GetField("_file", Any).SetValue(wizard, logFile);
-                F<TextBox>(wizard, "sceneNameTextBox").Text = "Bench scene";
-                F<TextBox>(wizard, "gpuNameTextBox").Text = gpuName;
-                F<NumericUpDown>(wizard, "gpuClockNumericUpDown").Value = 1178;
-                F<TextBox>(wizard, "testSystemTextBox").Text = "Rig";
-                F<TextBox>(wizard, "cpuNameTextBox").Text = cpuName;
-                F<NumericUpDown>(wizard, "avgFpsNumericUpDown").Value = avgFps;
+                TestHelpers.Field<TextBox>(wizard, "sceneNameTextBox").Text = "Bench scene";
+                TestHelpers.Field<TextBox>(wizard, "gpuNameTextBox").Text = gpuName;
+                TestHelpers.Field<NumericUpDown>(wizard, "gpuClockNumericUpDown").Value = 1178;
+                TestHelpers.Field<TextBox>(wizard, "testSystemTextBox").Text = "Rig";
+                TestHelpers.Field<TextBox>(wizard, "cpuNameTextBox").Text = cpuName;
+                TestHelpers.Field<NumericUpDown>(wizard, "avgFpsNumericUpDown").Value = avgFps;
                 bool saved = false;
                 var messages = TestHelpers.Answering(DialogResult.OK, () =>
                 {
@@ -241,9 +239,9 @@ namespace BenchStudioGpu2015.Tests
             using (var wizard = new frmNewTestWizard())
             {
                 // A blank test name keeps the first page closed.
-                F<RadioButton>(wizard, "emptyTestRadioButton").Checked = true;
-                F<TextBox>(wizard, "testNameTextBox").Text = " ";
-                Assert.False(F<Button>(wizard, "next1Button").Enabled);
+                TestHelpers.Field<RadioButton>(wizard, "emptyTestRadioButton").Checked = true;
+                TestHelpers.Field<TextBox>(wizard, "testNameTextBox").Text = " ";
+                Assert.False(TestHelpers.Field<Button>(wizard, "next1Button").Enabled);
             }
             int first = SaveWithWizard("Log test", "GTX 970", "i7-4790K", FrapsLog(10, 20, 10, 20));
             int second = SaveWithWizard("Manual test", "R9 290", "FX-8350", null, 45);
@@ -257,7 +255,7 @@ namespace BenchStudioGpu2015.Tests
             using (var tests = new frmTests())
             {
                 Assert.True(tests.LoadData(second));
-                var list = F<BindingSource>(tests, "testsBindingSource");
+                var list = TestHelpers.Field<BindingSource>(tests, "testsBindingSource");
                 Assert.Equal(2, list.Count);
                 var manual = (DataRowView)list.Current;
                 Assert.Equal("Manual test", manual["TestName"]);
@@ -277,8 +275,8 @@ namespace BenchStudioGpu2015.Tests
         {
             using (var wizard = new frmNewTestWizard())
             {
-                F<TextBox>(wizard, "testNameTextBox").Text = "A test name longer than the fifty characters a name may have";
-                F<RadioButton>(wizard, "emptyTestRadioButton").Checked = true;
+                TestHelpers.Field<TextBox>(wizard, "testNameTextBox").Text = "A test name longer than the fifty characters a name may have";
+                TestHelpers.Field<RadioButton>(wizard, "emptyTestRadioButton").Checked = true;
                 bool saved = true;
                 var messages = TestHelpers.Answering(DialogResult.OK, () =>
                 {
@@ -300,10 +298,10 @@ namespace BenchStudioGpu2015.Tests
             using (var tests = new frmTests())
             {
                 tests.Show();
-                F<ToolStripTextBox>(tests, "searchGpuNameToolStripTextBox").Text = "970";
-                F<ToolStripTextBox>(tests, "searchCpuNameToolStripTextBox").Text = "i7";
+                TestHelpers.Field<ToolStripTextBox>(tests, "searchGpuNameToolStripTextBox").Text = "970";
+                TestHelpers.Field<ToolStripTextBox>(tests, "searchCpuNameToolStripTextBox").Text = "i7";
                 Call(tests, "refreshToolStripButton_Click");
-                var list = F<BindingSource>(tests, "testsBindingSource");
+                var list = TestHelpers.Field<BindingSource>(tests, "testsBindingSource");
                 Assert.Equal(1, list.Count);
                 Assert.Equal(first, ((DataRowView)list.Current)["IdTest"]);
 
@@ -312,8 +310,8 @@ namespace BenchStudioGpu2015.Tests
                 Assert.Equal(0, list.Count);
                 Assert.Null(new TestDataTableAdapter().GetFrameTimesByIdTest(first));
 
-                F<ToolStripTextBox>(tests, "searchGpuNameToolStripTextBox").Text = "";
-                F<ToolStripTextBox>(tests, "searchCpuNameToolStripTextBox").Text = "";
+                TestHelpers.Field<ToolStripTextBox>(tests, "searchGpuNameToolStripTextBox").Text = "";
+                TestHelpers.Field<ToolStripTextBox>(tests, "searchCpuNameToolStripTextBox").Text = "";
                 tests.LoadData(-1);
                 Assert.Equal(1, list.Count);
             }
@@ -358,7 +356,7 @@ namespace BenchStudioGpu2015.Tests
                 using (var tests = new frmTests())
                 {
                     tests.LoadData(id);
-                    var row = (DataRowView)F<BindingSource>(tests, "testsBindingSource").Current;
+                    var row = (DataRowView)TestHelpers.Field<BindingSource>(tests, "testsBindingSource").Current;
                     var task = (Task<bool>)GlobalType.GetMethod("AddLocalTestToProjectAsync").Invoke(null, new object[] { row });
                     TestHelpers.WaitFor(() => task.IsCompleted);
                     Assert.True(task.Result);

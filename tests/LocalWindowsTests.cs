@@ -53,9 +53,9 @@ namespace BenchStudioGpu2015.Tests
                 Assert.Equal(2, (int)f.Data["IdSystem"]);
 
                 // The trial keeps New off beyond these.
-                Assert.False(Field<ToolStripButton>(f, "newToolStripButton").Enabled);
+                Assert.False(TestHelpers.Field<ToolStripButton>(f, "newToolStripButton").Enabled);
 
-                Field<ToolStripTextBox>(f, "searchSystemNameToolStripTextBox").Text = "rig";
+                TestHelpers.Field<ToolStripTextBox>(f, "searchSystemNameToolStripTextBox").Text = "rig";
                 Click(f, "searchToolStripButton");
                 Assert.Equal(new[] { "Bench rig" }, Rows(f, "testSystemsBindingSource").Select(r => r["SystemName"]).ToArray());
 
@@ -81,13 +81,13 @@ namespace BenchStudioGpu2015.Tests
                 Steps(() => Handler(w, "systemSelectorButton_Click"), d =>
                 {
                     var picker = Assert.IsType<frmTestSystems>(d);
-                    Field<BindingSource>(picker, "testSystemsBindingSource").Position = 1;
+                    TestHelpers.Field<BindingSource>(picker, "testSystemsBindingSource").Position = 1;
                     d.DialogResult = DialogResult.OK;
                 });
 
-                Assert.Equal("2", Field<Label>(w, "IdSystemLabel").Text);
-                Assert.Equal("Office box", Field<TextBox>(w, "testSystemTextBox").Text);
-                Assert.Equal("Core i3", Field<TextBox>(w, "cpuNameTextBox").Text);
+                Assert.Equal("2", TestHelpers.Field<Label>(w, "IdSystemLabel").Text);
+                Assert.Equal("Office box", TestHelpers.Field<TextBox>(w, "testSystemTextBox").Text);
+                Assert.Equal("Core i3", TestHelpers.Field<TextBox>(w, "cpuNameTextBox").Text);
             }
         }
 
@@ -99,7 +99,7 @@ namespace BenchStudioGpu2015.Tests
             using (var f = new frmTestScenes())
             {
                 Assert.True(f.LoadData(0));
-                var grid = Field<DataGridView>(f, "testScenesDataGridView");
+                var grid = TestHelpers.Field<DataGridView>(f, "testScenesDataGridView");
                 IntPtr handle = grid.Handle;
 
                 Click(f, "newToolStripButton");
@@ -123,7 +123,7 @@ namespace BenchStudioGpu2015.Tests
                 Click(f, "saveToolStripButton");
                 Assert.Equal("night", Scenes()[2]["SceneNote"]);
 
-                Field<ToolStripTextBox>(f, "searchSceneNameToolStripTextBox").Text = "raider";
+                TestHelpers.Field<ToolStripTextBox>(f, "searchSceneNameToolStripTextBox").Text = "raider";
                 Click(f, "searchToolStripButton");
                 Assert.Equal(new[] { "Tomb Raider Village" }, Rows(f, "testScenesBindingSource").Select(r => r["SceneName"]).ToArray());
 
@@ -132,7 +132,7 @@ namespace BenchStudioGpu2015.Tests
                 Assert.Equal(new[] { 5000, 5002 }, Scenes().Select(r => (int)r["IdScene"]).ToArray());
 
                 // The next id follows the largest one.
-                Field<ToolStripTextBox>(f, "searchSceneNameToolStripTextBox").Text = "";
+                TestHelpers.Field<ToolStripTextBox>(f, "searchSceneNameToolStripTextBox").Text = "";
                 Click(f, "searchToolStripButton");
                 Click(f, "newToolStripButton");
                 Assert.Equal(5003, (int)f.Data["IdScene"]);
@@ -147,16 +147,16 @@ namespace BenchStudioGpu2015.Tests
             using (var f = new frmTestScenes())
             {
                 Assert.True(f.LoadData(12));
-                var grid = Field<DataGridView>(f, "testScenesDataGridView");
+                var grid = TestHelpers.Field<DataGridView>(f, "testScenesDataGridView");
                 IntPtr handle = grid.Handle;
                 grid.CurrentCell = grid.Rows[0].Cells[1];
                 Assert.False(grid.BeginEdit(false));
-                Assert.False(Field<ToolStripButton>(f, "deleteToolStripButton").Enabled);
-                Assert.False(Field<ToolStripButton>(f, "sendProposalToolStripButton").Enabled);
+                Assert.False(TestHelpers.Field<ToolStripButton>(f, "deleteToolStripButton").Enabled);
+                Assert.False(TestHelpers.Field<ToolStripButton>(f, "sendProposalToolStripButton").Enabled);
 
                 Click(f, "newToolStripButton");
                 Assert.Equal(5000, (int)f.Data["IdScene"]);
-                Assert.True(Field<ToolStripButton>(f, "deleteToolStripButton").Enabled);
+                Assert.True(TestHelpers.Field<ToolStripButton>(f, "deleteToolStripButton").Enabled);
             }
         }
 
@@ -169,16 +169,16 @@ namespace BenchStudioGpu2015.Tests
             using (var f = new frmTests())
             {
                 Assert.True(f.LoadData(0));
-                Steps(() => Field<ToolStripMenuItem>(f, "selectTestSceneToolStripMenuItem").PerformClick(), d => PickScene(d, 1));
+                Steps(() => TestHelpers.Field<ToolStripMenuItem>(f, "selectTestSceneToolStripMenuItem").PerformClick(), d => PickScene(d, 1));
                 Assert.Equal(5001, f.ParamIdScene);
-                Assert.Equal("Tomb Raider Village", Field<ToolStripDropDownButton>(f, "ftrSceneToolStripDropDownButton").Text);
+                Assert.Equal("Tomb Raider Village", TestHelpers.Field<ToolStripDropDownButton>(f, "ftrSceneToolStripDropDownButton").Text);
             }
 
             using (var w = new frmNewTestWizard())
             {
                 Steps(() => Handler(w, "sceneSelectorButton_Click"), d => PickScene(d, 0));
-                Assert.Equal("5000", Field<Label>(w, "idSceneLabel").Text);
-                Assert.Equal("Crysis 3 Jungle", Field<TextBox>(w, "sceneNameTextBox").Text);
+                Assert.Equal("5000", TestHelpers.Field<Label>(w, "idSceneLabel").Text);
+                Assert.Equal("Crysis 3 Jungle", TestHelpers.Field<TextBox>(w, "sceneNameTextBox").Text);
             }
         }
 
@@ -254,12 +254,12 @@ namespace BenchStudioGpu2015.Tests
                 {
                     Assert.True(TestBox(d, "SceneName").ReadOnly);
                     TestBox(d, "TestName").Text = "Second test, new driver";
-                    Field<TabControl>(d, "tabControl1").SelectedIndex = 2;
+                    TestHelpers.Field<TabControl>(d, "tabControl1").SelectedIndex = 2;
                     TestBox(d, "GpuDriver").Text = "353.30";
                     d.DialogResult = DialogResult.OK;
                 });
 
-                var current = (DataRowView)Field<BindingSource>(f, "testsBindingSource").Current;
+                var current = (DataRowView)TestHelpers.Field<BindingSource>(f, "testsBindingSource").Current;
                 Assert.Equal("Second test, new driver", current["TestName"]);
                 Assert.Equal("353.30", TestRow(2)["GpuDriver"]);
                 Assert.Equal("First test", TestRow(1)["TestName"]);
@@ -340,15 +340,10 @@ namespace BenchStudioGpu2015.Tests
             return text != null ? (string)text.GetValue(form) : form.Text;
         }
 
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
         /// <summary>Clicks a toolbar button or menu item, which a user can do only while it is enabled.</summary>
         static void Click(object form, string button)
         {
-            ToolStripItem item = Field<ToolStripItem>(form, button);
+            ToolStripItem item = TestHelpers.Field<ToolStripItem>(form, button);
             Assert.True(item.Enabled, button + " is disabled");
             item.PerformClick();
         }
@@ -360,7 +355,7 @@ namespace BenchStudioGpu2015.Tests
 
         static List<DataRowView> Rows(object form, string bindingSource)
         {
-            return Field<BindingSource>(form, bindingSource).List.Cast<DataRowView>().ToList();
+            return TestHelpers.Field<BindingSource>(form, bindingSource).List.Cast<DataRowView>().ToList();
         }
 
         /// <summary>Types into frmTestSystem's name boxes (null leaves a box) and presses OK.</summary>
@@ -368,11 +363,11 @@ namespace BenchStudioGpu2015.Tests
         {
             Assert.IsType<frmTestSystem>(d);
             if (systemName != null)
-                Field<TextBox>(d, "systemNameTextBox").Text = systemName;
+                TestHelpers.Field<TextBox>(d, "systemNameTextBox").Text = systemName;
             if (cpuName != null)
             {
-                Field<TabControl>(d, "tabControl1").SelectedIndex = 1;
-                Field<TextBox>(d, "cpuNameTextBox").Text = cpuName;
+                TestHelpers.Field<TabControl>(d, "tabControl1").SelectedIndex = 1;
+                TestHelpers.Field<TextBox>(d, "cpuNameTextBox").Text = cpuName;
             }
             d.DialogResult = DialogResult.OK;
         }
@@ -380,7 +375,7 @@ namespace BenchStudioGpu2015.Tests
         static void PickScene(Form d, int position)
         {
             var picker = Assert.IsType<frmTestScenes>(d);
-            Field<BindingSource>(picker, "testScenesBindingSource").Position = position;
+            TestHelpers.Field<BindingSource>(picker, "testScenesBindingSource").Position = position;
             d.DialogResult = DialogResult.OK;
         }
 

@@ -77,7 +77,7 @@ namespace BenchStudioGpu2015.Tests
 
         static DataTable Grid(Form form)
         {
-            return (DataTable)ProjectsUi.Field<BindingSource>(form, "testsBindingSource").DataSource;
+            return (DataTable)TestHelpers.Field<BindingSource>(form, "testsBindingSource").DataSource;
         }
 
         static string[] Names(Form form)
@@ -87,15 +87,15 @@ namespace BenchStudioGpu2015.Tests
 
         static void Search(frmGlobalTests window, string gpuName, string cpuName)
         {
-            ProjectsUi.Field<ToolStripTextBox>(window, "searchGpuNameToolStripTextBox").Text = gpuName;
-            ProjectsUi.Field<ToolStripTextBox>(window, "searchCpuNameToolStripTextBox").Text = cpuName;
+            TestHelpers.Field<ToolStripTextBox>(window, "searchGpuNameToolStripTextBox").Text = gpuName;
+            TestHelpers.Field<ToolStripTextBox>(window, "searchCpuNameToolStripTextBox").Text = cpuName;
             ProjectsUi.Click(window, "searchToolStripButton");
         }
 
         /// <summary>Picks the public scene in the open scene picker.</summary>
         static void PickScene(frmGlobalScenes picker, int idScene)
         {
-            var scenes = ProjectsUi.Field<BindingSource>(picker, "testScenesBindingSource");
+            var scenes = TestHelpers.Field<BindingSource>(picker, "testScenesBindingSource");
             scenes.Position = scenes.Find("IdScene", idScene);
             ProjectsUi.Click(picker, "okButton");
         }
@@ -130,14 +130,14 @@ namespace BenchStudioGpu2015.Tests
                     using (var tests = new frmTests())
                     {
                         Assert.True(tests.LoadData(2));
-                        DataRowView Current() => (DataRowView)ProjectsUi.Field<BindingSource>(tests, "testsBindingSource").Current;
+                        DataRowView Current() => (DataRowView)TestHelpers.Field<BindingSource>(tests, "testsBindingSource").Current;
 
                         string asked = null;
                         bool emptyRefused = false;
                         Action<frmPublishQuestion> answer = f =>
                         {
                             asked = f.Text;
-                            emptyRefused = !ProjectsUi.Field<Button>(f, "okButton").Enabled;
+                            emptyRefused = !TestHelpers.Field<Button>(f, "okButton").Enabled;
                             f.passwordTextBox.Text = "secret";
                             ProjectsUi.Click(f, "okButton");
                         };
@@ -189,7 +189,7 @@ namespace BenchStudioGpu2015.Tests
                 try
                 {
                     frmGlobalTests window = OpenPublicTestsWindow(form1, picker => PickScene(picker, 2));
-                    Assert.Equal("Valley Extreme HD", ProjectsUi.Field<ToolStripDropDownButton>(window, "ftrSceneToolStripDropDownButton").Text);
+                    Assert.Equal("Valley Extreme HD", TestHelpers.Field<ToolStripDropDownButton>(window, "ftrSceneToolStripDropDownButton").Text);
                     Assert.All(Grid(window).Rows.Cast<DataRow>(), r => Assert.Equal(2, r["IdScene"]));
 
                     Search(window, tag, "");
@@ -199,12 +199,12 @@ namespace BenchStudioGpu2015.Tests
 
                     ProjectsUi.Click(window, "removeTestSceneToolStripMenuItem");
                     Assert.Equal(new[] { "A", "C" }, Names(window));
-                    Assert.False(ProjectsUi.Field<Label>(window, "limitLabel").Visible);
+                    Assert.False(TestHelpers.Field<Label>(window, "limitLabel").Visible);
 
                     Settings.Default.GlobalDbTopLimit = 1;
                     ProjectsUi.Click(window, "refreshToolStripButton");
                     Assert.Single(Grid(window).Rows);
-                    Assert.True(ProjectsUi.Field<Label>(window, "limitLabel").Visible);
+                    Assert.True(TestHelpers.Field<Label>(window, "limitLabel").Visible);
                 }
                 finally
                 {
@@ -227,13 +227,13 @@ namespace BenchStudioGpu2015.Tests
                     // No scene picked: the tests of every scene are listed.
                     frmGlobalTests window = OpenPublicTestsWindow(form1, picker => ProjectsUi.Click(picker, "cancelButton"));
                     Search(window, tag, "");
-                    var list = ProjectsUi.Field<BindingSource>(window, "testsBindingSource");
+                    var list = TestHelpers.Field<BindingSource>(window, "testsBindingSource");
                     list.Position = list.Find("IdTest", idFake);
 
-                    var send = ProjectsUi.Field<ToolStripMenuItem>(window, "sendReportToolStripMenuItem");
-                    ProjectsUi.Field<ToolStripTextBox>(window, "reasonToolStripTextBox").Text = "  ";
+                    var send = TestHelpers.Field<ToolStripMenuItem>(window, "sendReportToolStripMenuItem");
+                    TestHelpers.Field<ToolStripTextBox>(window, "reasonToolStripTextBox").Text = "  ";
                     Assert.False(send.Enabled);
-                    ProjectsUi.Field<ToolStripTextBox>(window, "reasonToolStripTextBox").Text = "Frame rate far above this GPU";
+                    TestHelpers.Field<ToolStripTextBox>(window, "reasonToolStripTextBox").Text = "Frame rate far above this GPU";
                     ProjectsUi.AnswerMessage("OK");
                     ProjectsUi.Click(window, "sendReportToolStripMenuItem");
 
@@ -254,7 +254,7 @@ namespace BenchStudioGpu2015.Tests
             Action<frmGlobalTests> pickAll = f =>
             {
                 Search(f, tag, "");
-                ProjectsUi.Field<DataGridView>(f, "testsDataGridView").SelectAll();
+                TestHelpers.Field<DataGridView>(f, "testsDataGridView").SelectAll();
                 ProjectsUi.Click(f, "okButton");
             };
             ProjectsUi.Run(() =>
@@ -296,7 +296,7 @@ namespace BenchStudioGpu2015.Tests
                 {
                     ProjectsUi.Invoke(form1, "globalScenesToolStripMenuItem_Click", null, EventArgs.Empty);
                     var window = (frmGlobalScenes)form1.FindDocumentByType(typeof(frmGlobalScenes));
-                    var scenes = ProjectsUi.Field<BindingSource>(window, "testScenesBindingSource");
+                    var scenes = TestHelpers.Field<BindingSource>(window, "testScenesBindingSource");
                     Assert.Equal(3, scenes.Count);
                     scenes.Position = scenes.Find("IdScene", 3);
                     ProjectsUi.Click(window, "refreshToolStripButton");
@@ -318,10 +318,10 @@ namespace BenchStudioGpu2015.Tests
                     bool emptyRefused = false;
                     ProjectsUi.Answer<frmFeedback>(f =>
                     {
-                        email = ProjectsUi.Field<TextBox>(f, "emailTextBox").Text;
-                        ProjectsUi.Field<TextBox>(f, "messageTextBox").Text = "Body " + tag;
-                        emptyRefused = !ProjectsUi.Field<Button>(f, "sendButton").Enabled;
-                        ProjectsUi.Field<TextBox>(f, "subjectTextBox").Text = "Subject";
+                        email = TestHelpers.Field<TextBox>(f, "emailTextBox").Text;
+                        TestHelpers.Field<TextBox>(f, "messageTextBox").Text = "Body " + tag;
+                        emptyRefused = !TestHelpers.Field<Button>(f, "sendButton").Enabled;
+                        TestHelpers.Field<TextBox>(f, "subjectTextBox").Text = "Subject";
                         ProjectsUi.Click(f, "sendButton");
                     });
                     ProjectsUi.AnswerMessage("OK");

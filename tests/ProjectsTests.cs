@@ -83,7 +83,7 @@ namespace BenchStudioGpu2015.Tests
             if (Global.solutionWnd != null)
                 live.AddRange(new object[] { Global.solutionWnd.projectBindingSource, Global.solutionWnd.testsBindingSource });
             if (Global.chartsExplorerWnd != null)
-                live.Add(Field<BindingSource>(Global.chartsExplorerWnd, "chartsBindingSource"));
+                live.Add(TestHelpers.Field<BindingSource>(Global.chartsExplorerWnd, "chartsBindingSource"));
             FieldInfo listeners = typeof(DataView).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).First(f => f.FieldType == typeof(ListChangedEventHandler));
             foreach (DataTable table in Global.projectDataSet.Tables)
             {
@@ -222,15 +222,10 @@ namespace BenchStudioGpu2015.Tests
             }
         }
 
-        public static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
         /// <summary>Clicks a menu item, toolbar item or button held in a field, as a user does.</summary>
         public static void Click(object o, string fieldName)
         {
-            object item = Field<object>(o, fieldName);
+            object item = TestHelpers.Field<object>(o, fieldName);
             if (item is ToolStripItem tsi)
             {
                 Assert.True(tsi.Enabled, fieldName + " is disabled");
@@ -327,7 +322,7 @@ namespace BenchStudioGpu2015.Tests
 
         private static TreeView SolutionTree()
         {
-            return ProjectsUi.Field<TreeView>(Global.solutionWnd, "treeView1");
+            return TestHelpers.Field<TreeView>(Global.solutionWnd, "treeView1");
         }
 
         /// <summary>The project node's properties, as the property window shows them.</summary>
@@ -356,12 +351,12 @@ namespace BenchStudioGpu2015.Tests
             int listed = -1;
             ProjectsUi.Answer<frmTests>(f =>
             {
-                DataGridView grid = ProjectsUi.Field<DataGridView>(f, "testsDataGridView");
+                DataGridView grid = TestHelpers.Field<DataGridView>(f, "testsDataGridView");
                 grid.SelectAll();
                 listed = f.DataList.Count;
                 ProjectsUi.Click(f, "okButton");
             });
-            ProjectsUi.Field<ToolStripSplitButton>(Global.solutionWnd, "addTestToolStripSplitButton").PerformButtonClick();
+            TestHelpers.Field<ToolStripSplitButton>(Global.solutionWnd, "addTestToolStripSplitButton").PerformButtonClick();
             ProjectsUi.WaitFor(() => Global.projectDataSet.Tests.Count >= before + 2 && !Global.projectDataSet.HasChanges());
             Assert.True(before + 2 == Global.projectDataSet.Tests.Count,
                 string.Format("picked {0}, in project {1}: {2}", listed, Global.projectDataSet.Tests.Count, string.Join("\n", ProjectsUi.Messages)));
@@ -401,7 +396,7 @@ namespace BenchStudioGpu2015.Tests
                     // Empty name: OK is refused and the dialog stays.
                     ProjectsUi.Click(f, "okButton");
                     stayedOpen = f.Visible;
-                    refused = ProjectsUi.Field<ErrorProvider>(f, "errorProvider1").GetError(f.projectNameTextBox);
+                    refused = TestHelpers.Field<ErrorProvider>(f, "errorProvider1").GetError(f.projectNameTextBox);
                     f.projectNameTextBox.Text = name;
                     ProjectsUi.Click(f, "okButton");
                 });
@@ -412,7 +407,7 @@ namespace BenchStudioGpu2015.Tests
                 string file = Path.Combine(Home, "MyBenchProjects", name, name + ".bsx");
                 Assert.True(File.Exists(file));
                 Assert.Equal(new[] { 3, 8 }, Global.projectDataSet.Charts.Select(c => c.IdChart).ToArray());
-                Assert.Equal(2, ProjectsUi.Field<TreeView>(Global.chartsExplorerWnd, "treeView1").Nodes[0].Nodes.Count);
+                Assert.Equal(2, TestHelpers.Field<TreeView>(Global.chartsExplorerWnd, "treeView1").Nodes[0].Nodes.Count);
                 Assert.Equal(name, SolutionTree().Nodes[0].Text);
                 Assert.EndsWith(name, form1.Text);
 
@@ -437,7 +432,7 @@ namespace BenchStudioGpu2015.Tests
                 string name = NewName();
                 ProjectsUi.Answer<frmTestScenes>(f =>
                 {
-                    BindingSource list = ProjectsUi.Field<BindingSource>(f, "testScenesBindingSource");
+                    BindingSource list = TestHelpers.Field<BindingSource>(f, "testScenesBindingSource");
                     list.Position = list.Find("IdScene", 5001);
                     ProjectsUi.Click(f, "okButton");
                 });
@@ -566,8 +561,8 @@ namespace BenchStudioGpu2015.Tests
                 string xml = Path.Combine(s.Dir, "exported.xml");
                 ProjectsUi.Click(s.Form1, "localTestsToolStripMenuItem");
                 frmTests tests = (frmTests)s.Documents(typeof(frmTests))[0].DockHandler.Form;
-                ProjectsUi.Field<BindingSource>(tests, "testsBindingSource").Position =
-                    ProjectsUi.Field<BindingSource>(tests, "testsBindingSource").Find("IdTest", 2);
+                TestHelpers.Field<BindingSource>(tests, "testsBindingSource").Position =
+                    TestHelpers.Field<BindingSource>(tests, "testsBindingSource").Find("IdTest", 2);
                 ProjectsUi.Answer(f => f.GetType().Name == "DialogForm", f =>
                 {
                     ProjectsUi.All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = xml;
@@ -615,7 +610,7 @@ namespace BenchStudioGpu2015.Tests
                 frmTestNoEditable view = (frmTestNoEditable)windows[0].DockHandler.Form;
                 Assert.Equal(Global.projectDataSet.Tests[1].IdTest, view.IdTest);
                 Assert.Equal(TestNode(1).Text, view.Text);
-                ListView list = ProjectsUi.Field<ListView>(view, "listView1");
+                ListView list = TestHelpers.Field<ListView>(view, "listView1");
                 Assert.Contains(list.Items.Cast<ListViewItem>(), i => i.Text == "GpuName" && i.SubItems[1].Text == Global.projectDataSet.Tests[1]["GpuName"].ToString());
                 Assert.False(list.LabelEdit);
             });
@@ -731,7 +726,7 @@ namespace BenchStudioGpu2015.Tests
                 NewProject(s.Form1, NewName());
                 AddLocalTests();
                 SolutionTree().SelectedNode = TestNode(0);
-                ToolStripItem visible = ProjectsUi.Field<ToolStripItem>(Global.solutionWnd, "visibleToolStripMenuItem");
+                ToolStripItem visible = TestHelpers.Field<ToolStripItem>(Global.solutionWnd, "visibleToolStripMenuItem");
 
                 ProjectsUi.Invoke(Global.solutionWnd, "testContextMenuStrip_Opening", null, new CancelEventArgs());
                 Assert.Equal("Exclude From Project", visible.Text);

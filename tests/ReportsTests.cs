@@ -17,7 +17,7 @@ namespace BenchStudioGpu2015.Tests
 
         private static string Report(ProgramSession s)
         {
-            return ProjectsUi.Field<ReportViewer>(Viewer(s), "reportViewer1").ReportText;
+            return TestHelpers.Field<ReportViewer>(Viewer(s), "reportViewer1").ReportText;
         }
 
         [Fact]
@@ -29,7 +29,7 @@ namespace BenchStudioGpu2015.Tests
                 {
                     ProjectsUi.Click(s.Form1, "localTestsToolStripMenuItem");
                     var tests = (frmTests)s.Documents(typeof(frmTests)).Single().DockHandler.Form;
-                    var rows = ProjectsUi.Field<BindingSource>(tests, "testsBindingSource");
+                    var rows = TestHelpers.Field<BindingSource>(tests, "testsBindingSource");
 
                     foreach (int id in new[] { 1, 2 })
                     {

@@ -62,7 +62,7 @@ namespace BenchStudioGpu2015.Tests
         /// <summary>A private field of the program's object (a form's control, say).</summary>
         public static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(owner);
+            return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static).GetValue(owner);
         }
 
         /// <summary>Calls a private event handler of the program's object, as a click would.</summary>
