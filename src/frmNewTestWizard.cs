@@ -147,11 +147,11 @@ namespace BenchStudioGpu2015
                             idGpuLabel.Text = ftg.Data["IdGpu"].ToString();
                             gpuNameTextBox.Text = ftg.Data["GpuName"].ToString();
                             gpuNoteTextBox.Text = ftg.Data["GpuNote"].ToString();
-                            gpuClockNumericUpDown.Text = ftg.Data["GpuTurboClock"].ToString();
+                            gpuClockNumericUpDown.Value = ftg.Data["GpuTurboClock"] is DBNull ? 0 : Convert.ToDecimal(ftg.Data["GpuTurboClock"]);
                             gpuMemoryTypeTextBox.Text = ftg.Data["MemoryType"].ToString();
-                            gpuMemSizeNumericUpDown.Text = ftg.Data["MemorySize"].ToString();
-                            gpuMemClockNumericUpDown.Text = ftg.Data["MemoryClock"].ToString();
-                            gpuPriceNumericUpDown.Text = ftg.Data["GpuPrice"].ToString();
+                            gpuMemSizeNumericUpDown.Value = ftg.Data["MemorySize"] is DBNull ? 0 : Convert.ToDecimal(ftg.Data["MemorySize"]);
+                            gpuMemClockNumericUpDown.Value = ftg.Data["MemoryClock"] is DBNull ? 0 : Convert.ToDecimal(ftg.Data["MemoryClock"]);
+                            gpuPriceNumericUpDown.Value = ftg.Data["GpuPrice"] is DBNull ? 0 : Convert.ToDecimal(ftg.Data["GpuPrice"]);
                             // A picked GPU keeps its saved color, so the same card charts the same
                             // way across tests.
                             gpuColor = ftg.Data["GpuColor"].ToString();
@@ -186,10 +186,10 @@ namespace BenchStudioGpu2015
                             IdSystemLabel.Text = fts.Data["IdSystem"].ToString();
                             testSystemTextBox.Text = fts.Data["SystemName"].ToString();
                             cpuNameTextBox.Text = fts.Data["CpuName"].ToString();
-                            cpuClockNumericUpDown.Text = fts.Data["CpuClock"].ToString();
+                            cpuClockNumericUpDown.Value = fts.Data["CpuClock"] is DBNull ? 0 : Convert.ToDecimal(fts.Data["CpuClock"]);
                             cpuMemoryTextBox.Text = fts.Data["MemoryType"].ToString();
-                            cpuMemoryClockNumericUpDown.Text = fts.Data["MemoryClock"].ToString();
-                            cpuMemorySizeNumericUpDown.Text = fts.Data["MemorySize"].ToString();
+                            cpuMemoryClockNumericUpDown.Value = fts.Data["MemoryClock"] is DBNull ? 0 : Convert.ToDecimal(fts.Data["MemoryClock"]);
+                            cpuMemorySizeNumericUpDown.Value = fts.Data["MemorySize"] is DBNull ? 0 : Convert.ToDecimal(fts.Data["MemorySize"]);
                             motherboardTextBox.Text = fts.Data["Motherboard"].ToString();
                             hardDriveTextBox.Text = fts.Data["HardDrives"].ToString();
                             powerSupplyTextBox.Text = fts.Data["PowerSupply"].ToString();

@@ -71,13 +71,19 @@ namespace BenchStudioGpu2015.Tests
         }
 
         [Fact]
-        public void Systems_PickedInTheWizard()
+        public void GpuAndSystem_PickedInTheWizard_AreSavedWithTheTest()
         {
             AddSystem(1, "Bench rig", "Core i7");
             AddSystem(2, "Office box", "Core i3");
+            var gpus = new BenchStudioGpu2015DataSet.TestGPUsDataTable();
+            DataRow gpu = gpus.NewRow();
+            gpu["IdGpu"] = 1; gpu["GpuName"] = "GTX 980 Ti"; gpu["GpuTurboClock"] = 1725; gpu["GpuPrice"] = 499m; gpu["GpuColor"] = "#00FF00"; gpu["DateCreated"] = DateTime.Now;
+            gpus.Rows.Add(gpu);
+            new TestGPUsTableAdapter().Update(gpus);
 
             using (var w = new frmNewTestWizard())
             {
+                Steps(() => Handler(w, "gpuSelectorButton_Click"), d => d.DialogResult = DialogResult.OK);
                 Steps(() => Handler(w, "systemSelectorButton_Click"), d =>
                 {
                     var picker = Assert.IsType<frmTestSystems>(d);
@@ -87,7 +93,20 @@ namespace BenchStudioGpu2015.Tests
 
                 Assert.Equal("2", TestHelpers.Field<Label>(w, "IdSystemLabel").Text);
                 Assert.Equal("Office box", TestHelpers.Field<TextBox>(w, "testSystemTextBox").Text);
-                Assert.Equal("Core i3", TestHelpers.Field<TextBox>(w, "cpuNameTextBox").Text);
+                Assert.Equal("GTX 980 Ti", TestHelpers.Field<TextBox>(w, "gpuNameTextBox").Text);
+
+                TestHelpers.Field<TextBox>(w, "testNameTextBox").Text = "Picked";
+                TestHelpers.Field<RadioButton>(w, "emptyTestRadioButton").Checked = true;
+                bool saved = false;
+                Messages(DialogResult.OK, () =>
+                {
+                    var task = (System.Threading.Tasks.Task<bool>)w.GetType().GetMethod("Import", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(w, null);
+                    TestHelpers.WaitFor(() => task.IsCompleted);
+                    saved = task.Result;
+                });
+                Assert.True(saved);
+                DataRow test = TestRow(w.NewId);
+                Assert.Equal(new object[] { 1725, 499.0, 3800, "Core i3" }, new[] { test["GpuClock"], test["GpuPrice"], test["CpuClock"], test["CpuName"] });
             }
         }
 
@@ -415,7 +434,7 @@ namespace BenchStudioGpu2015.Tests
         {
             var t = new BenchStudioGpu2015DataSet.TestSystemsDataTable();
             DataRow r = t.NewRow();
-            r["IdSystem"] = id; r["SystemName"] = name; r["CpuName"] = cpu; r["DateCreated"] = DateTime.Now;
+            r["IdSystem"] = id; r["SystemName"] = name; r["CpuName"] = cpu; r["CpuClock"] = 3800; r["DateCreated"] = DateTime.Now;
             t.Rows.Add(r);
             new TestSystemsTableAdapter().Update(t);
         }
