@@ -19,6 +19,7 @@ namespace BenchStudioGpu2015
             this.toolStrip = new System.Windows.Forms.ToolStrip();
             this.refreshToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.testScenesBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.benchStudioDataSet = new BenchStudioGpu2015.cz.quaneno.database.BenchStudioDataSet();
             this.testScenesDataGridView = new System.Windows.Forms.DataGridView();
             this.idSceneColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.sceneNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -34,9 +35,15 @@ namespace BenchStudioGpu2015
             this.cancelButton = new System.Windows.Forms.Button();
             this.toolStrip.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.testScenesBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.benchStudioDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.testScenesDataGridView)).BeginInit();
             this.selectorPanel.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // testScenesBindingSource
+            // 
+            this.testScenesBindingSource.DataMember = "TestScenes";
+            this.testScenesBindingSource.DataSource = this.benchStudioDataSet;
             // 
             // toolStrip
             // 
@@ -167,6 +174,7 @@ namespace BenchStudioGpu2015
             this.toolStrip.ResumeLayout(false);
             this.toolStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.testScenesBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.benchStudioDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.testScenesDataGridView)).EndInit();
             this.selectorPanel.ResumeLayout(false);
             this.ResumeLayout(false);
@@ -176,6 +184,7 @@ namespace BenchStudioGpu2015
         private System.Windows.Forms.ToolStrip toolStrip;
         private System.Windows.Forms.ToolStripButton refreshToolStripButton;
         private System.Windows.Forms.BindingSource testScenesBindingSource;
+        private BenchStudioGpu2015.cz.quaneno.database.BenchStudioDataSet benchStudioDataSet;
         private System.Windows.Forms.DataGridView testScenesDataGridView;
         private System.Windows.Forms.DataGridViewTextBoxColumn idSceneColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn sceneNameColumn;

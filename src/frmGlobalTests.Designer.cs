@@ -32,6 +32,7 @@ namespace BenchStudioGpu2015
             this.searchCpuNameToolStripTextBox = new System.Windows.Forms.ToolStripTextBox();
             this.searchToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.testsBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.benchStudioDataSet = new BenchStudioGpu2015.cz.quaneno.database.BenchStudioDataSet();
             this.testsDataGridView = new System.Windows.Forms.DataGridView();
             this.idTestColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.testNameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -58,10 +59,16 @@ namespace BenchStudioGpu2015
             this.cancelButton = new System.Windows.Forms.Button();
             this.toolStrip.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.testsBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.benchStudioDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.testsDataGridView)).BeginInit();
             this.contextMenuStrip1.SuspendLayout();
             this.selectorPanel.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // testsBindingSource
+            // 
+            this.testsBindingSource.DataMember = "Tests";
+            this.testsBindingSource.DataSource = this.benchStudioDataSet;
             // 
             // toolStrip
             // 
@@ -359,6 +366,7 @@ namespace BenchStudioGpu2015
             this.toolStrip.ResumeLayout(false);
             this.toolStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.testsBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.benchStudioDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.testsDataGridView)).EndInit();
             this.contextMenuStrip1.ResumeLayout(false);
             this.selectorPanel.ResumeLayout(false);
@@ -382,6 +390,7 @@ namespace BenchStudioGpu2015
         private System.Windows.Forms.ToolStripTextBox searchCpuNameToolStripTextBox;
         private System.Windows.Forms.ToolStripButton searchToolStripButton;
         private System.Windows.Forms.BindingSource testsBindingSource;
+        private BenchStudioGpu2015.cz.quaneno.database.BenchStudioDataSet benchStudioDataSet;
         private System.Windows.Forms.DataGridView testsDataGridView;
         private System.Windows.Forms.DataGridViewTextBoxColumn idTestColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn testNameColumn;

@@ -61,6 +61,7 @@ namespace BenchStudioGpu2015.Tests
                 if (!column.ReadOnly && !column.AllowDBNull && column.DefaultValue == DBNull.Value)
                     row[column] = column.DataType == typeof(string) ? "x" : column.DataType == typeof(DateTime) ? (object)DateTime.Today : Convert.ChangeType(1, column.DataType);
             row["IdTest"] = idTest; row["TestName"] = testName; row["IdScene"] = idScene; row["GpuName"] = gpuName; row["CpuName"] = cpuName;
+            row["AverageFps"] = 61.5;
             table.Rows.Add(row);
             return table.DefaultView[0];
         }
@@ -77,7 +78,14 @@ namespace BenchStudioGpu2015.Tests
 
         static DataTable Grid(Form form)
         {
-            return (DataTable)TestHelpers.Field<BindingSource>(form, "testsBindingSource").DataSource;
+            return TestHelpers.Field<BindingSource>(form, "testsBindingSource").DataSource as DataTable;
+        }
+
+        /// <summary>What the grid shows in the given columns, one string a row, as the user sees them.</summary>
+        static string[] Cells(Form form, string grid, params string[] columns)
+        {
+            return TestHelpers.Field<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>()
+                .Select(r => string.Join(" ", columns.Select(c => r.Cells[c].FormattedValue))).OrderBy(t => t).ToArray();
         }
 
         static string[] Names(Form form)
@@ -195,7 +203,7 @@ namespace BenchStudioGpu2015.Tests
                     Search(window, tag, "");
                     Assert.Equal(new[] { "A", "B" }, Names(window));
                     Search(window, tag, "intel");
-                    Assert.Equal(new[] { "A" }, Names(window));
+                    Assert.Equal(new[] { "A GPU " + tag + " one 61.5" }, Cells(window, "testsDataGridView", "testNameColumn", "gpuNameColumn", "averageFpsColumn"));
 
                     ProjectsUi.Click(window, "removeTestSceneToolStripMenuItem");
                     Assert.Equal(new[] { "A", "C" }, Names(window));
@@ -301,6 +309,7 @@ namespace BenchStudioGpu2015.Tests
                     scenes.Position = scenes.Find("IdScene", 3);
                     ProjectsUi.Click(window, "refreshToolStripButton");
                     Assert.Equal("Fire Strike", window.Data["SceneName"]);
+                    Assert.Contains("Fire Strike", Cells(window, "testScenesDataGridView", "sceneNameColumn"));
                 }
                 finally { Stop(form1); }
             });
