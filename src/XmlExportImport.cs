@@ -158,6 +158,10 @@ namespace BenchStudioGpu2015
             // the new id; a path from the source machine would not be valid here.
             newTestDataRow["GpuDataFile"] = string.Empty;
             newTestDataRow["Visible"] = true;
+            // A file exported from the local database has no legend: it starts as the GPU name, as
+            // when a local or a public test is added.
+            if (newTestDataRow["LegendText"].ToString().Length == 0)
+                newTestDataRow["LegendText"] = newTestDataRow["GpuName"];
 
             // This stays null when the FrameTimes element is missing or blank, and in that case
             // the test is added with no data file.

@@ -578,6 +578,7 @@ namespace BenchStudioGpu2015.Tests
 
                 ProjectsDataSet.TestsRow t = Global.projectDataSet.Tests[0];
                 Assert.Equal("Jungle R9 290X", t["TestName"]);
+                Assert.Equal("Radeon R9 290X", t.LegendText);
                 Assert.Equal(1, t.IdTest);
                 Assert.Equal(0, t.IdTestLocal);
                 Assert.True(File.Exists(t.GpuDataFile));
