@@ -269,15 +269,13 @@ namespace BenchStudioGpu2015.Tests
         }
 
         [Fact]
-        public void My_account_asks_the_licence_service()
+        public void My_account_shows_that_the_licence_service_found_no_account()
         {
-            using (var service = new LicenseService())
-                Assert.Equal(0, service.GetUserAccount(10, "Tester", "tester@mail.example").Count);
             var form1 = new Form1();
             try
             {
-                typeof(Form1).GetMethod("userAccountToolStripButton_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(form1, new object[] { null, EventArgs.Empty });
+                var shown = TestHelpers.Answering(DialogResult.OK, () => TestHelpers.Click(form1, "userAccountToolStripButton_Click"));
+                Assert.Equal(new[] { "Bench Studio GPU 2015 No user account was found" }, shown);
             }
             finally
             {
