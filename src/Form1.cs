@@ -1414,7 +1414,7 @@ namespace BenchStudioGpu2015
             }
 
             //Check new version
-            Uri productCheckUrl = new Uri("http://vendor.example/Windows/BenchStudio/download/Benchstudio2015Version.txt");
+            Uri productCheckUrl = new Uri(Settings.Default.ProductCheckUrl);
             var webclient1 = new WebClient();
             webclient1.DownloadStringCompleted += this.versionCheck_DownloadStringCompleted;
             webclient1.DownloadStringAsync(productCheckUrl); 

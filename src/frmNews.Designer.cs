@@ -26,7 +26,7 @@ namespace BenchStudioGpu2015
             this.newsElementHost.Name = "newsElementHost";
             this.newsElementHost.Size = new System.Drawing.Size(384, 561);
             this.newsElementHost.TabIndex = 0;
-            this.newsElementHost.Child = this.newsListControl;
+            ((System.Windows.Forms.Integration.ElementHost)this.newsElementHost).Child = (ucNewsList)this.newsListControl;
             // 
             // frmNews
             // 
@@ -42,7 +42,9 @@ namespace BenchStudioGpu2015
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.Integration.ElementHost newsElementHost;
-        private ucNewsList newsListControl;
+        // Typed without WPF, so that Form1_Shown, which names this class, also runs under Mono
+        // (it has no WPF); the news window itself is still made of WPF.
+        private System.Windows.Forms.Control newsElementHost;
+        private object newsListControl;
     }
 }

@@ -25,7 +25,7 @@ namespace BenchStudioGpu2015
 
         public void LoadData(BenchStudioDataSet.NewsDataTable newsTable)
         {
-            newsListControl.ShowData(newsTable);
+            ((ucNewsList)newsListControl).ShowData(newsTable);
 
             if (newsTable.Count == 0)
             {

@@ -19,11 +19,15 @@ namespace BenchStudioGpu2015.Tests
 {
     /// <summary>
     /// Starts the services stand-in (stubs/services, built when missing) on a free loopback port
-    /// with a temporary data folder and points the program's three service URL settings at it.
+    /// with a temporary data folder and points the program's three service URL settings and its
+    /// version check's URL at it.
     /// </summary>
     public sealed class ServicesFixture : IDisposable
     {
-        static readonly string[] UrlSettings = { "database_DatabaseService", "message_MessageService", "license_LicenseService" };
+        static readonly string[] UrlSettings = { "BenchStudioGpu2015_cz_quaneno_database_DatabaseService", "BenchStudioGpu2015_cz_quaneno_message_MessageService",
+            "BenchStudioGpu2015_cz_quaneno_license_LicenseService", "ProductCheckUrl" };
+        static readonly string[] Paths = { "/Webservices/DatabaseService.asmx", "/Webservices/MessageService.asmx",
+            "/Webservices/LicenseService.asmx", "/Windows/BenchStudio/download/Benchstudio2015Version.txt" };
         readonly Process server;
         readonly ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(Messaging).Assembly
             .GetType("BenchStudioGpu2015.Properties.Settings").GetProperty("Default").GetValue(null);
@@ -45,9 +49,9 @@ namespace BenchStudioGpu2015.Tests
             server = Run("dotnet", string.Format("\"{0}\" \"{1}\" --urls http://127.0.0.1:{2} --Logging:LogLevel:Default=Warning", dll, DataDir, port));
             TestHelpers.WaitFor(() => Listening(port), 60000);
 
-            oldUrls = UrlSettings.Select(s => settings["BenchStudioGpu2015_cz_quaneno_" + s]).ToArray();
-            foreach (string s in UrlSettings)
-                settings["BenchStudioGpu2015_cz_quaneno_" + s] = string.Format("http://127.0.0.1:{0}/Webservices/{1}.asmx", port, s.Split('_')[1]);
+            oldUrls = UrlSettings.Select(s => settings[s]).ToArray();
+            for (int i = 0; i < UrlSettings.Length; i++)
+                settings[UrlSettings[i]] = "http://127.0.0.1:" + port + Paths[i];
         }
 
         static Process Run(string file, string arguments)
@@ -64,7 +68,7 @@ namespace BenchStudioGpu2015.Tests
         public void Dispose()
         {
             for (int i = 0; i < UrlSettings.Length; i++)
-                settings["BenchStudioGpu2015_cz_quaneno_" + UrlSettings[i]] = oldUrls[i];
+                settings[UrlSettings[i]] = oldUrls[i];
             server.Kill();
             server.WaitForExit();
             Directory.Delete(DataDir, true);

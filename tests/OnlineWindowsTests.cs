@@ -347,6 +347,43 @@ namespace BenchStudioGpu2015.Tests
         }
 
         [Fact]
+        public void VersionCheck_OpensTheNewVersionDialog_OnlyForAnotherVersion()
+        {
+            string ownVersion = Path.Combine(dir, "own-version.txt");
+            File.WriteAllText(ownVersion, typeof(Form1).Assembly.GetName().Version + "\nhttp://vendor.example/download/\nnothing new");
+            string url = Settings.Default.ProductCheckUrl;
+            ProjectsUi.Run(() =>
+            {
+                Form1 form1 = StartForm1();
+                try
+                {
+                    // No news since the last date, so Form1_Shown goes straight to the version check.
+                    Global.LastNewsDate = DateTime.Now;
+                    string[] shown = null;
+                    ProjectsUi.Answer<frmNewVersionAvailable>(f =>
+                    {
+                        shown = new[] { f.whatNewsTextBox.Text, (string)f.downloadLinkLabel.Tag };
+                        f.Close();
+                    });
+                    ProjectsUi.Invoke(form1, "Form1_Shown", null, EventArgs.Empty);
+                    ProjectsUi.WaitFor(() => shown != null);
+                    Assert.Equal(new[] { "What is new in this version:\n- fixes and improvements\n", "http://vendor.example/Windows/BenchStudio/download/" }, shown);
+
+                    Settings.Default["ProductCheckUrl"] = new Uri(ownVersion).AbsoluteUri;
+                    ProjectsUi.Answer<frmNewVersionAvailable>(f => { shown = null; f.Close(); });
+                    ProjectsUi.Invoke(form1, "Form1_Shown", null, EventArgs.Empty);
+                    ProjectsUi.WaitFor(() => shown == null, 3);
+                    Assert.NotNull(shown);
+                }
+                finally
+                {
+                    Settings.Default["ProductCheckUrl"] = url;
+                    Stop(form1);
+                }
+            });
+        }
+
+        [Fact]
         public void News_AreFetchedFromTheLastNewsDate_AndTheDateMovedOnFetchesNoneAgain()
         {
             // frmNews hosts a WPF control, which does not run here: its service call and the stored

@@ -185,5 +185,14 @@ namespace BenchStudioGpu2015.Properties {
                 return ((string)(this["BenchStudioGpu2015_cz_quaneno_message_MessageService"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://vendor.example/Windows/BenchStudio/download/Benchstudio2015Version.txt")]
+        public string ProductCheckUrl {
+            get {
+                return ((string)(this["ProductCheckUrl"]));
+            }
+        }
     }
 }

@@ -1,7 +1,9 @@
-// Stand-in for the vendor's online DatabaseService, MessageService and LicenseService (SOAP),
-// whose servers cannot be had. Usage: BenchStudioServices DATA_FOLDER --urls http://127.0.0.1:5075
+// Stand-in for the vendor's online DatabaseService, MessageService and LicenseService (SOAP) and
+// for the version file of the program's update check, whose servers cannot be had.
+// Usage: BenchStudioServices DATA_FOLDER --urls http://127.0.0.1:5075
 // Published tests and what the message service receives are kept as files in DATA_FOLDER; the
-// public scenes and the news are read from scenes.xml and news.xml beside the program.
+// public scenes, the news and the newest version are read from scenes.xml, news.xml and
+// version.txt beside the program.
 using System.Data;
 using System.Globalization;
 using System.ServiceModel;
@@ -22,6 +24,7 @@ var app = builder.Build();
 ((IApplicationBuilder)app).UseSoapEndpoint<DatabaseService>("/Webservices/DatabaseService.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 ((IApplicationBuilder)app).UseSoapEndpoint<MessageService>("/Webservices/MessageService.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 ((IApplicationBuilder)app).UseSoapEndpoint<LicenseService>("/Webservices/LicenseService.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+app.MapGet("/Windows/BenchStudio/download/Benchstudio2015Version.txt", () => Results.Text(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "version.txt"))));
 app.Run();
 
 static class DataFiles
