@@ -88,14 +88,10 @@ namespace BenchStudioGpu2015.BenchStudioGpu2015DataSetTableAdapters
 
         protected abstract DataTable NewTable();
 
-        public int Update(DataTable dataTable) { return Update(dataTable.Rows.Cast<DataRow>().ToArray()); }
-
-        public int Update(DataRow dataRow) { return Update(new[] { dataRow }); }
-
-        public int Update(DataRow[] dataRows)
+        public int Update(DataTable dataTable)
         {
             int count = 0;
-            foreach (DataRow row in dataRows)
+            foreach (DataRow row in dataTable.Rows.Cast<DataRow>().ToArray())
             {
                 if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified && row.RowState != DataRowState.Deleted)
                     continue;
@@ -205,11 +201,6 @@ namespace BenchStudioGpu2015.BenchStudioGpu2015DataSetTableAdapters
             return Fill(dataTable, "WHERE SceneName LIKE @p1 ORDER BY SceneName LIMIT @p0", top, nameLike);
         }
 
-        public int FillByIdScene(BenchStudioGpu2015DataSet.TestScenesDataTable dataTable, int idScene)
-        {
-            return Fill(dataTable, "WHERE IdScene = @p0", idScene);
-        }
-
         public int? GetLastId() { return LastId(); }
     }
 
@@ -237,17 +228,5 @@ namespace BenchStudioGpu2015.BenchStudioGpu2015DataSetTableAdapters
         public TestScenesTableAdapter TestScenesTableAdapter { get; set; }
         public TestsTableAdapter TestsTableAdapter { get; set; }
         public TestSystemsTableAdapter TestSystemsTableAdapter { get; set; }
-
-        /// <summary>Writes the changes of every table that has an adapter set.</summary>
-        public int UpdateAll(BenchStudioGpu2015DataSet dataSet)
-        {
-            int count = 0;
-            if (TestsTableAdapter != null) count += TestsTableAdapter.Update(dataSet.Tests);
-            if (TestGPUsTableAdapter != null) count += TestGPUsTableAdapter.Update(dataSet.TestGPUs);
-            if (TestSystemsTableAdapter != null) count += TestSystemsTableAdapter.Update(dataSet.TestSystems);
-            if (TestScenesTableAdapter != null) count += TestScenesTableAdapter.Update(dataSet.TestScenes);
-            if (TestDataTableAdapter != null) count += TestDataTableAdapter.Update(dataSet.TestData);
-            return count;
-        }
     }
 }

@@ -64,7 +64,6 @@ namespace BenchStudioGpu2015
             this.projectNameTextBox.MaxLength = 100;
             this.projectNameTextBox.Tag = "Project name";
             this.projectNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.TextBox_Validating);
-            this.projectNameTextBox.TextChanged += new System.EventHandler(this.projectNameTextBox_TextChanged);
             // 
             // projectNoteLabel
             // 

@@ -13,30 +13,11 @@ namespace BenchStudioGpu2015
         public int IdScene { get; set; }
 
         private string _pickedSceneName = string.Empty;
-        private string _lastProjectName = string.Empty;
 
         public frmNewProject()
         {
             InitializeComponent();
-            projectDirectoryTextBox.Text = DefaultDirectory(string.Empty);
-        }
-
-        private static string DefaultDirectory(string projectName)
-        {
-            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "MyBenchProjects", projectName);
-        }
-
-        /// <summary>
-        /// Folder and file name follow the project name as long as they were not changed by hand.
-        /// </summary>
-        private void projectNameTextBox_TextChanged(object sender, EventArgs e)
-        {
-            string name = projectNameTextBox.Text.Trim();
-            if (projectDirectoryTextBox.Text == DefaultDirectory(_lastProjectName))
-                projectDirectoryTextBox.Text = DefaultDirectory(name);
-            if (projectFileNameTextBox.Text == _lastProjectName)
-                projectFileNameTextBox.Text = name;
-            _lastProjectName = name;
+            projectDirectoryTextBox.Text = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "MyBenchProjects");
         }
 
         private void sceneButton_Click(object sender, EventArgs e)
@@ -78,11 +59,6 @@ namespace BenchStudioGpu2015
             {
                 if (!this.ValidateChildren())
                 {
-                    e.Cancel = true;
-                }
-                else if (projectFileNameTextBox.Text.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
-                {
-                    this.errorProvider1.SetError(projectFileNameTextBox, "File name contains invalid characters");
                     e.Cancel = true;
                 }
             }

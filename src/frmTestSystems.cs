@@ -89,11 +89,6 @@ namespace BenchStudioGpu2015
 
         private void newToolStripButton_Click(object sender, EventArgs e)
         {
-            if (!newToolStripButton.Enabled)
-            {
-                return;
-            }
-
             using (frmTestSystem form = new frmTestSystem())
             {
                 int? lastId = testSystemsTableAdapter.GetLastId();

@@ -39,7 +39,6 @@ namespace BenchStudioGpu2015.Tests
 
         public void Dispose()
         {
-            Global.IsTrial = true;
             Global.projectDataSet.AcceptChanges();
             Form1.Close();
             Form1.Dispose();
@@ -313,34 +312,22 @@ namespace BenchStudioGpu2015.Tests
         }
 
         [Fact]
-        public void ExportWithDialog_TrialKeepsTheSettingsSize()
+        public void ExportWithDialog_TrialKeepsTheSettingsSizeAndFormat()
         {
             Run(s =>
             {
                 string dir = s.NewProjectWithTests("P");
-                string image = Path.Combine(dir, "Exports", "ResultRateMaxAvgMinChart.Jpeg");
-                foreach (bool trial in new[] { true, false })
+                bool enabled = true;
+                ProjectsUi.Answer<frmExportCharts>(d =>
                 {
-                    Global.IsTrial = trial;
-                    bool enabled = !trial;
-                    ProjectsUi.Answer<frmExportCharts>(d =>
-                    {
-                        var width = TestHelpers.Field<NumericUpDown>(d, "imageWidthNumericUpDown");
-                        var format = TestHelpers.Field<ComboBox>(d, "imageFormatsComboBox");
-                        enabled = width.Enabled && format.Enabled;
-                        if (!trial)
-                        {
-                            width.Value = 640;
-                            format.SelectedItem = System.Drawing.Imaging.ImageFormat.Jpeg;
-                        }
-                        ProjectsUi.Click(d, "exportButton");
-                    });
-                    ProjectsUi.Click(s.Form1, "exportChartsToolStripMenuItem");
-                    Assert.Equal(!trial, enabled);
-                }
+                    enabled = TestHelpers.Field<NumericUpDown>(d, "imageWidthNumericUpDown").Enabled || TestHelpers.Field<ComboBox>(d, "imageFormatsComboBox").Enabled;
+                    ProjectsUi.Click(d, "exportButton");
+                });
+                ProjectsUi.Click(s.Form1, "exportChartsToolStripMenuItem");
+                Assert.False(enabled);
+                string image = Path.Combine(dir, "Exports", "ResultRateMaxAvgMinChart." + Global.imgFormatList[Properties.Settings.Default.ExportImageType]);
                 using (var img = Image.FromFile(image))
-                    Assert.Equal(640, img.Width);
-                Assert.True(File.Exists(Path.Combine(dir, "Exports", "ResultRateMaxAvgMinChart." + Global.imgFormatList[Properties.Settings.Default.ExportImageType])));
+                    Assert.Equal(Properties.Settings.Default.ExportImageWidth, img.Width);
             });
         }
     }

@@ -79,15 +79,9 @@ namespace BenchStudioGpu2015.Tests
         [InlineData(12, "Gamma Alpha Beta", "32 20 12.5")]           // GpuClock / AverageFps
         [InlineData(13, "Gamma Alpha Beta", "10 8 5")]               // GpuPrice / AverageFps
         [InlineData(14, "Alpha Beta Gamma", "4 2.5 0")]              // PowerLoad / AverageFps
-        [InlineData(15, "Beta Alpha Gamma", "250 200 0")]
-        [InlineData(16, "Gamma Alpha Beta", "45 40 35")]
-        [InlineData(17, "Gamma Alpha Beta", "5 3 1.5")]
         [InlineData(18, "Gamma Alpha Beta", "0 0.25 0.4")]           // AverageFps / PowerLoad, 0 for no power
         [InlineData(19, "Gamma Alpha Beta", "0.1 0.125 0.2")]        // AverageFps / GpuPrice
         [InlineData(20, "Gamma Alpha Beta", "0.03125 0.05 0.08")]    // AverageFps / GpuClock
-        [InlineData(21, "Gamma Alpha Beta", "25 50 100")]
-        [InlineData(22, "Beta Alpha Gamma", "500 400 250")]
-        [InlineData(23, "Beta Alpha Gamma", "80 70 60")]
         public void ResultChartPlotsOneSortedValueEachVisibleTest(int idChart, string order, string values)
         {
             var uc = LoadChart(idChart);

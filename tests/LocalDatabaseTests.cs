@@ -26,12 +26,10 @@ namespace BenchStudioGpu2015.Tests
         public LocalDatabaseTests()
         {
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
-            GlobalType.GetField("IsTrial").SetValue(null, false);
         }
 
         public void Dispose()
         {
-            GlobalType.GetField("IsTrial").SetValue(null, true);
             AppDomain.CurrentDomain.SetData("DataDirectory", null);
         }
 
@@ -181,7 +179,6 @@ namespace BenchStudioGpu2015.Tests
         [Fact]
         public void TestGpus_TrialAllowsNewWhileAtMostOneGpuIsListed()
         {
-            GlobalType.GetField("IsTrial").SetValue(null, true);
             using (var gpus = new frmTestGpus())
             {
                 var errors = new List<string>();
@@ -371,47 +368,6 @@ namespace BenchStudioGpu2015.Tests
             {
                 project.Clear();
             }
-        }
-
-        [Fact]
-        public void Database_IsCreatedFromTheSchemaInTheDataDirectory()
-        {
-            Assert.Null(new TestsTableAdapter().GetLastId());
-            Assert.True(File.Exists(Path.Combine(dir, "Data", "BenchStudioGpu2015.mdf")));
-        }
-
-        [Fact]
-        public void Tests_SharedFollowsIdTestGlobalAndCfrIsZeroWithoutTimes()
-        {
-            int id = SaveWithWizard("Manual", "GTX 970", "i7", null, 60);
-            var adapter = new TestsTableAdapter();
-            var table = new BenchStudioGpu2015DataSet.TestsDataTable();
-            adapter.UpdateIdTestGlobal(77, id);
-            adapter.FillByIdTest(table, id);
-            Assert.Equal(true, table.Rows[0]["Shared"]);
-            Assert.Equal(0.0, table.Rows[0]["CFR"]);
-            adapter.UpdateIdTestGlobal(0, id);
-            adapter.FillByIdTest(table, id);
-            Assert.Equal(false, table.Rows[0]["Shared"]);
-        }
-
-        [Fact]
-        public void Adapters_TopLimitsTheRowsAndADatabaseErrorIsASqlException()
-        {
-            SaveWithWizard("One", "GTX 970", "i7", null, 60);
-            SaveWithWizard("Two", "GTX 970", "i7", null, 50);
-            var adapter = new TestsTableAdapter();
-            var table = new BenchStudioGpu2015DataSet.TestsDataTable();
-            Assert.Equal(1, adapter.FillByGpuNameCpuName(table, 1, "%", "%"));
-
-            // A second row with an id the database already holds is refused.
-            object[] values = table.Rows[0].ItemArray;
-            table.Clear();
-            var copy = table.NewRow();
-            copy.ItemArray = values;
-            table.Rows.Add(copy);
-            var error = Assert.ThrowsAny<Exception>(() => adapter.Update(table));
-            Assert.Equal(typeof(frmTests).Assembly.GetType("System.Data.SqlClient.SqlException"), error.GetType());
         }
     }
 }

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Reflection;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using BenchStudioGpu2015.BenchStudioGpu2015DataSetTableAdapters;
 using Xunit;
@@ -16,14 +12,17 @@ namespace BenchStudioGpu2015.Tests
 {
     /// <summary>
     /// The local database windows (frmTestSystems, frmTestScenes, frmTest) driven as a user drives
-    /// them: toolbar clicks, the dialogs they open answered in turn, over a database in a temp folder.
+    /// them: toolbar clicks, the dialogs they open answered in turn, over a database in a temp folder;
+    /// a scene proposal goes to the services stand-in.
     /// </summary>
-    public class LocalWindowsTests : IDisposable
+    public class LocalWindowsTests : IClassFixture<ServicesFixture>, IDisposable
     {
         readonly string dir = TestHelpers.NewTempDir();
+        readonly ServicesFixture services;
 
-        public LocalWindowsTests()
+        public LocalWindowsTests(ServicesFixture services)
         {
+            this.services = services;
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
         }
 
@@ -207,48 +206,17 @@ namespace BenchStudioGpu2015.Tests
             AddScene(5000, "Crysis 3 Jungle");
             AddScene(5001, "Tomb Raider Village");
 
-            var settings = (ApplicationSettingsBase)typeof(frmTest).Assembly.GetType("BenchStudioGpu2015.Properties.Settings")
-                .GetProperty("Default").GetValue(null);
-            const string urlSetting = "BenchStudioGpu2015_cz_quaneno_message_MessageService";
-            object oldUrl = settings[urlSetting];
-            int port = 40000 + new Random().Next(20000);
-            string request = null;
-
-            using (var listener = new HttpListener())
+            using (var f = new frmTestScenes())
             {
-                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-                listener.Start();
-                new Thread(() =>
-                {
-                    var ctx = listener.GetContext();
-                    using (var reader = new StreamReader(ctx.Request.InputStream))
-                        request = reader.ReadToEnd();
-                    byte[] body = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
-                        "<SendSceneProposalResponse xmlns=\"http://quaneno.cz/webservices.message\"><SendSceneProposalResult>true</SendSceneProposalResult></SendSceneProposalResponse></soap:Body></soap:Envelope>");
-                    ctx.Response.ContentType = "text/xml; charset=utf-8";
-                    ctx.Response.OutputStream.Write(body, 0, body.Length);
-                    ctx.Response.Close();
-                }) { IsBackground = true }.Start();
-
-                settings[urlSetting] = "http://127.0.0.1:" + port + "/Webservices/MessageService.asmx";
-                try
-                {
-                    using (var f = new frmTestScenes())
-                    {
-                        Assert.True(f.LoadData(5001));
-                        var texts = Messages(DialogResult.Yes, () => Click(f, "sendProposalToolStripButton"));
-                        Assert.Equal(2, texts.Count);
-                        Assert.Contains("has been sent", texts[1]);
-                    }
-                }
-                finally
-                {
-                    settings[urlSetting] = oldUrl;
-                }
+                Assert.True(f.LoadData(5001));
+                var texts = Messages(DialogResult.Yes, () => Click(f, "sendProposalToolStripButton"));
+                Assert.Equal(2, texts.Count);
+                Assert.Contains("has been sent", texts[1]);
             }
 
-            Assert.Contains("<SceneName>Tomb Raider Village</SceneName>", request);
-            Assert.Contains("<IdScene>5001</IdScene>", request);
+            string stored = File.ReadAllText(Directory.GetFiles(services.DataDir, "sceneproposal-*.xml").Single());
+            Assert.Contains("<SceneName>Tomb Raider Village</SceneName>", stored);
+            Assert.Contains("<IdScene>5001</IdScene>", stored);
         }
 
         // ---- a local test ----

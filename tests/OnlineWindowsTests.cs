@@ -133,8 +133,8 @@ namespace BenchStudioGpu2015.Tests
                 try
                 {
                     var adapter = new TestsTableAdapter();
-                    adapter.Update(LocalTest(1, "Kept local", 1, "GPU " + tag, "CPU").Row);
-                    adapter.Update(LocalTest(2, "To publish", 1, "GPU " + tag, "CPU").Row);
+                    adapter.Update(LocalTest(1, "Kept local", 1, "GPU " + tag, "CPU").Row.Table);
+                    adapter.Update(LocalTest(2, "To publish", 1, "GPU " + tag, "CPU").Row.Table);
                     using (var tests = new frmTests())
                     {
                         Assert.True(tests.LoadData(2));
@@ -159,7 +159,7 @@ namespace BenchStudioGpu2015.Tests
                         Assert.True((bool)Current()["Shared"]);
                         int idGlobal = (int)Current()["IdTestGlobal"];
 
-                        adapter.Update(LocalTest(3, "Renamed", 1, "GPU " + tag, "CPU").Row);
+                        adapter.Update(LocalTest(3, "Renamed", 1, "GPU " + tag, "CPU").Row.Table);
                         adapter.UpdateIdTestGlobal(idGlobal, 3);
                         tests.LoadData(3);
                         ProjectsUi.Answer(answer);

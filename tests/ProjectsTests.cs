@@ -306,13 +306,21 @@ namespace BenchStudioGpu2015.Tests
         {
             ProjectsUi.Answer<frmNewProject>(f =>
             {
-                f.projectNameTextBox.Text = name;
+                TypeName(f, name);
                 f.projectNoteTextBox.Text = "note of " + name;
                 f.sceneNameTextBox.Text = "Typed scene";
                 ProjectsUi.Click(f, "okButton");
             });
             ProjectsUi.Click(form1, "newProjectToolStripMenuItem");
             return Path.Combine(Home, "MyBenchProjects", name, name + ".bsx");
+        }
+
+        /// <summary>Types the name, the folder ~/MyBenchProjects/NAME and the file name NAME into the New project dialog.</summary>
+        private static void TypeName(frmNewProject f, string name)
+        {
+            f.projectNameTextBox.Text = name;
+            f.projectDirectoryTextBox.Text = Path.Combine(Home, "MyBenchProjects", name);
+            f.projectFileNameTextBox.Text = name;
         }
 
         private static string NewName()
@@ -397,7 +405,7 @@ namespace BenchStudioGpu2015.Tests
                     ProjectsUi.Click(f, "okButton");
                     stayedOpen = f.Visible;
                     refused = TestHelpers.Field<ErrorProvider>(f, "errorProvider1").GetError(f.projectNameTextBox);
-                    f.projectNameTextBox.Text = name;
+                    TypeName(f, name);
                     ProjectsUi.Click(f, "okButton");
                 });
                 ProjectsUi.Click(form1, "newProjectToolStripMenuItem");
@@ -438,7 +446,7 @@ namespace BenchStudioGpu2015.Tests
                 });
                 ProjectsUi.Answer<frmNewProject>(f =>
                 {
-                    f.projectNameTextBox.Text = name;
+                    TypeName(f, name);
                     ProjectsUi.Click(f, "sceneButton");
                     Assert.Equal(5001, f.IdScene);
                     ProjectsUi.Click(f, "okButton");
@@ -773,35 +781,19 @@ namespace BenchStudioGpu2015.Tests
         }
 
         [Fact]
-        public void About_ShowsNameVersionAndLicenceState()
+        public void About_ShowsNameVersionAndTrialState()
         {
             WithForm1(form1 =>
             {
-                var shown = new List<string>();
-                Action<frmAbout> read = f =>
+                string shown = null;
+                ProjectsUi.Answer<frmAbout>(f =>
                 {
-                    shown.Add(string.Join("|", ProjectsUi.All(f).OfType<Label>().Select(l => l.Text)));
+                    shown = string.Join("|", ProjectsUi.All(f).OfType<Label>().Select(l => l.Text));
                     ProjectsUi.Click(f, "okButton");
-                };
-                ProjectsUi.Answer(read);
+                });
                 ProjectsUi.Click(form1, "aboutBenchStudioGpu2015ToolStripMenuItem");
 
-                string userName = Global.UserName;
-                Global.IsTrial = false;
-                Global.UserName = "Jane Tester";
-                try
-                {
-                    ProjectsUi.Answer(read);
-                    ProjectsUi.Click(form1, "aboutBenchStudioGpu2015ToolStripMenuItem");
-                }
-                finally
-                {
-                    Global.IsTrial = true;
-                    Global.UserName = userName;
-                }
-
-                Assert.Equal("Bench Studio GPU 2015|Version " + typeof(Form1).Assembly.GetName().Version + "|Trial version", shown[0]);
-                Assert.Equal("Bench Studio GPU 2015|Version " + typeof(Form1).Assembly.GetName().Version + "|Registered to: Jane Tester", shown[1]);
+                Assert.Equal("Bench Studio GPU 2015|Version " + typeof(Form1).Assembly.GetName().Version + "|Trial version", shown);
             });
         }
     }

@@ -17,7 +17,7 @@ namespace BenchStudioGpu2015.Tests
 
         private static string Report(ProgramSession s)
         {
-            return TestHelpers.Field<ReportViewer>(Viewer(s), "reportViewer1").ReportText;
+            return TestHelpers.Field<ReportViewer>(Viewer(s), "reportViewer1").Controls.OfType<TextBox>().Single().Text;
         }
 
         [Fact]

@@ -63,13 +63,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             PaintChart(e.Graphics, ClientRectangle);
         }
 
-        public void SaveImage(string imageFileName, ChartImageFormat format)
-        {
-            ImageFormat f = format == ChartImageFormat.Jpeg ? ImageFormat.Jpeg : format == ChartImageFormat.Bmp ? ImageFormat.Bmp
-                : format == ChartImageFormat.Gif ? ImageFormat.Gif : format == ChartImageFormat.Tiff ? ImageFormat.Tiff : ImageFormat.Png;
-            SaveImage(imageFileName, f);
-        }
-
         /// <summary>Writes what the control paints; metafile formats are written as PNG.</summary>
         public void SaveImage(string imageFileName, ImageFormat format)
         {

@@ -159,7 +159,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public double Maximum { get; set; } = double.NaN;
         public double Interval { get; set; }
         public IntervalAutoMode IntervalAutoMode { get; set; }
-        public bool IsStartedFromZero { get; set; } = true;
         public Color LineColor { get; set; } = Color.Black;
         public int LineWidth { get; set; } = 1;
         public LabelStyle LabelStyle { get; } = new LabelStyle();
@@ -197,9 +196,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public bool Enabled { get; set; } = true;
         public Color Color { get; set; } = Color.Empty;
         public string LegendText { get; set; } = "";
-        public bool IsVisibleInLegend { get; set; } = true;
         public bool IsValueShownAsLabel { get; set; }
-        public bool IsXValueIndexed { get; set; }
         public string Label { get; set; } = "";
         public string LabelFormat { get; set; } = "";
         public Color LabelForeColor { get; set; } = Color.Black;
@@ -229,7 +226,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         internal DataPointCollection(Series series) { this.series = series; }
 
         public int AddXY(double xValue, double yValue) { Add(new DataPoint(xValue, yValue)); return Count - 1; }
-        public int AddY(double yValue) { Add(new DataPoint(0, yValue)); return Count - 1; }
 
         /// <summary>A string X value becomes the point's axis label, and the point is placed by its index.</summary>
         public int AddXY(object xValue, params object[] yValue)
@@ -241,8 +237,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Add(p);
             return Count - 1;
         }
-
-        public int AddY(params object[] yValue) { return AddXY(0.0, yValue); }
 
         protected override void InsertItem(int index, DataPoint item) { base.InsertItem(index, item); series.Chart?.Invalidate(); }
         protected override void ClearItems() { base.ClearItems(); series.Chart?.Invalidate(); }

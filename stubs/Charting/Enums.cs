@@ -16,6 +16,5 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public enum LightStyle { None, Simplistic, Realistic }
     [Flags]
     public enum SerializationContents { Default = 1, Data = 2, Appearance = 4, All = 7 }
-    public enum ChartImageFormat { Jpeg, Png, Bmp, Tiff, Gif, Emf }
-    public enum LegendCellType { Text, SeriesSymbol, Image }
+    public enum LegendCellType { Text, SeriesSymbol }
 }

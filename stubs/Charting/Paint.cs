@@ -27,7 +27,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         ChartArea AreaOf(Series s) { return ChartAreas.FindByName(s.ChartArea) ?? ChartAreas.FirstOrDefault(); }
         bool Inside(bool inside, string area) { return inside && ChartAreas.Any(a => a.Visible && a.Name == area); }
         // X position of a point: its X value, or its index when the series is indexed or has no X values.
-        static double Pos(Series s, int i) { return s.IsXValueIndexed || s.Points.All(p => p.XValue == 0) ? i + 1 : s.Points[i].XValue; }
+        static double Pos(Series s, int i) { return s.Points.All(p => p.XValue == 0) ? i + 1 : s.Points[i].XValue; }
         static double Y(DataPoint p) { return p.YValues.Length > 0 ? p.YValues[0] : 0; }
         static bool Finite(double v) { return !double.IsNaN(v) && !double.IsInfinity(v); }
 
@@ -102,7 +102,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         List<Entry> LegendEntries(Legend l)
         {
             var list = new List<Entry>();
-            var ser = Series.Where(s => s.Enabled && s.IsVisibleInLegend && LegendOf(s) == l).ToList();
+            var ser = Series.Where(s => s.Enabled && LegendOf(s) == l).ToList();
             if (ser.Count == 1 && (IsBar(ser[0].ChartType) || IsColumn(ser[0].ChartType)) && ser[0].Points.Any(p => !p.Color.IsEmpty))
                 foreach (DataPoint p in ser[0].Points)
                     list.Add(new Entry { Color = p.Color.IsEmpty ? SeriesColor(ser[0]) : p.Color, Text = p.LegendText != "" ? p.LegendText : p.AxisLabel != "" ? p.AxisLabel : SeriesText(ser[0]) });
@@ -216,7 +216,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             if (min > max) { min = 0; max = category ? 1 : 100; }
             if (category) { min -= 0.5; max += 0.5; }
-            else if (ax.IsStartedFromZero) { min = Math.Min(min, 0); max = Math.Max(max, 0); }
+            else { min = Math.Min(min, 0); max = Math.Max(max, 0); }
             if (!double.IsNaN(ax.Minimum)) min = ax.Minimum;
             if (!double.IsNaN(ax.Maximum)) max = ax.Maximum;
             if (max <= min) max = min + 1;

@@ -198,9 +198,6 @@ namespace Microsoft.Reporting.WinForms
 
         public LocalReport LocalReport { get; private set; }
 
-        /// <summary>The shown report text.</summary>
-        public string ReportText { get { return _text.Text; } }
-
         public void Reset()
         {
             LocalReport = new LocalReport();
