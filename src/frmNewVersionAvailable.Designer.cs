@@ -56,7 +56,7 @@ namespace BenchStudioGpu2015
 			this.downloadLinkLabel.TabIndex = 1;
 			this.downloadLinkLabel.TabStop = true;
 			this.downloadLinkLabel.Text = "DOWNLOAD PAGE";
-			this.downloadLinkLabel.TextAlign = ContentAlignment.MiddleCenter;
+			this.downloadLinkLabel.TextAlign = ContentAlignment.MiddleLeft;
 			this.downloadLinkLabel.LinkClicked += downloadLinkLabel_LinkClicked;
 			// 
 			// whatNewsTextBox
