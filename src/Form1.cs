@@ -1097,18 +1097,11 @@ namespace BenchStudioGpu2015
             using (var licService = new LicenseService())
             {
                 var users = licService.GetUserAccount(Global.IdUser, Global.UserName, Global.UserEmail);
-                if (users.Count > 0)
-                {
-                    MessageBox.Show(this, "User name: " + users[0]["UserName"] + "\nE-mail: " + users[0]["UserEmail"],
-                                    "Bench Studio GPU 2015",
-                                    MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-                else
-                {
-                    MessageBox.Show(this, "No user account was found",
-                                    "Bench Studio GPU 2015",
-                                    MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
+                MessageBox.Show(this, users.Count > 0
+                                        ? "User name: " + users[0]["UserName"] + "\nE-mail: " + users[0]["UserEmail"]
+                                        : "No user account was found",
+                                "Bench Studio GPU 2015",
+                                MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
