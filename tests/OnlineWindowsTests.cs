@@ -7,6 +7,7 @@ using BenchStudioGpu2015.BenchStudioGpu2015DataSetTableAdapters;
 using BenchStudioGpu2015.cz.quaneno.database;
 using BenchStudioGpu2015.Properties;
 using Xunit;
+using static BenchStudioGpu2015.Tests.ProjectsTests;
 
 namespace BenchStudioGpu2015.Tests
 {
@@ -31,25 +32,6 @@ namespace BenchStudioGpu2015.Tests
         {
             Global.projectDataSet.Clear();
             Global.projectDataSet.AcceptChanges();
-        }
-
-        static Form1 StartForm1()
-        {
-            Global.projectDataSet.Clear();
-            Global.projectDataSet.AcceptChanges();
-            Form1 form1 = new Form1();
-            form1.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form1, "Form1_Load");
-            form1.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form1, "Form1_Shown");
-            form1.Show();
-            Application.DoEvents();
-            return form1;
-        }
-
-        static void Stop(Form1 form1)
-        {
-            Global.projectDataSet.AcceptChanges();
-            form1.Close();
-            form1.Dispose();
         }
 
         /// <summary>A local test row (not yet saved) with every required column filled.</summary>

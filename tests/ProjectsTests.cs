@@ -247,7 +247,7 @@ namespace BenchStudioGpu2015.Tests
         private static readonly string Home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
         /// <summary>The main window as the program starts it, without its Load (licence) and Shown (news) steps.</summary>
-        private static Form1 StartForm1()
+        internal static Form1 StartForm1()
         {
             Global.projectDataSet.Clear();
             Global.projectDataSet.AcceptChanges();
@@ -261,7 +261,7 @@ namespace BenchStudioGpu2015.Tests
             return form1;
         }
 
-        private static void Stop(Form1 form1)
+        internal static void Stop(Form1 form1)
         {
             Global.projectDataSet.AcceptChanges();
             if (!form1.IsDisposed)
