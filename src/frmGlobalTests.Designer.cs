@@ -156,6 +156,7 @@ namespace BenchStudioGpu2015
             // 
             this.searchGpuNameToolStripTextBox.Name = "searchGpuNameToolStripTextBox";
             this.searchGpuNameToolStripTextBox.Size = new System.Drawing.Size(120, 25);
+            this.searchGpuNameToolStripTextBox.TextBox.MinimumSize = new System.Drawing.Size(120, 0);
             this.searchGpuNameToolStripTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.searchParamToolStripTextBox_KeyPress);
             // 
             // toolStripLabel3
@@ -167,6 +168,7 @@ namespace BenchStudioGpu2015
             // 
             this.searchCpuNameToolStripTextBox.Name = "searchCpuNameToolStripTextBox";
             this.searchCpuNameToolStripTextBox.Size = new System.Drawing.Size(120, 25);
+            this.searchCpuNameToolStripTextBox.TextBox.MinimumSize = new System.Drawing.Size(120, 0);
             this.searchCpuNameToolStripTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.searchParamToolStripTextBox_KeyPress);
             // 
             // searchToolStripButton

@@ -298,6 +298,7 @@ namespace BenchStudioGpu2015
             searchGpuNameToolStripTextBox.MaxLength = 50;
             searchGpuNameToolStripTextBox.Name = "searchGpuNameToolStripTextBox";
             searchGpuNameToolStripTextBox.Size = new System.Drawing.Size(100, 25);
+            searchGpuNameToolStripTextBox.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             searchGpuNameToolStripTextBox.ToolTipText = "Type words to search for";
             searchGpuNameToolStripTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(searchCpuNameToolStripTextBox_KeyPress);
             // 

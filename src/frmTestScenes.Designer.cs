@@ -173,6 +173,7 @@ namespace BenchStudioGpu2015
             searchSceneNameToolStripTextBox.MaxLength = 50;
             searchSceneNameToolStripTextBox.Name = "searchSceneNameToolStripTextBox";
             searchSceneNameToolStripTextBox.Size = new Size(150, 25);
+            searchSceneNameToolStripTextBox.TextBox.MinimumSize = new Size(150, 0);
             searchSceneNameToolStripTextBox.ToolTipText = "Type words to search for";
             searchSceneNameToolStripTextBox.KeyPress += new KeyPressEventHandler(searchSceneNameToolStripTextBox_KeyPress);
             // 

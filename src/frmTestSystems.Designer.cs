@@ -168,6 +168,7 @@ namespace BenchStudioGpu2015
             searchSystemNameToolStripTextBox.MaxLength = 50;
             searchSystemNameToolStripTextBox.Name = "searchSystemNameToolStripTextBox";
             searchSystemNameToolStripTextBox.Size = new Size(150, 25);
+            searchSystemNameToolStripTextBox.TextBox.MinimumSize = new Size(150, 0);
             searchSystemNameToolStripTextBox.ToolTipText = "Type words to search for";
             searchSystemNameToolStripTextBox.KeyPress += new KeyPressEventHandler(searchSystemNameToolStripTextBox_KeyPress);
             // 

@@ -415,6 +415,7 @@ namespace BenchStudioGpu2015
             this.searchGpuNameToolStripTextBox.MaxLength = 50;
             this.searchGpuNameToolStripTextBox.Name = "searchGpuNameToolStripTextBox";
             this.searchGpuNameToolStripTextBox.Size = new System.Drawing.Size(100, 25);
+            this.searchGpuNameToolStripTextBox.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             this.searchGpuNameToolStripTextBox.ToolTipText = "Type words to search for";
             this.searchGpuNameToolStripTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.searchParamToolStripTextBox_KeyPress);
             // 
@@ -432,6 +433,7 @@ namespace BenchStudioGpu2015
             this.searchCpuNameToolStripTextBox.MaxLength = 50;
             this.searchCpuNameToolStripTextBox.Name = "searchCpuNameToolStripTextBox";
             this.searchCpuNameToolStripTextBox.Size = new System.Drawing.Size(100, 25);
+            this.searchCpuNameToolStripTextBox.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             this.searchCpuNameToolStripTextBox.ToolTipText = "Type words to search for";
             this.searchCpuNameToolStripTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.searchParamToolStripTextBox_KeyPress);
             // 

@@ -237,6 +237,45 @@ namespace BenchStudioGpu2015.Tests
         }
 
         [Fact]
+        public void SearchBoxes_OfTheWindowsToolStrips_AreAsWideAsDesigned()
+        {
+            ProjectsUi.Run(() =>
+            {
+                Form1 form1 = StartForm1();
+                AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+                try
+                {
+                    var widths = new System.Collections.Generic.List<string>();
+                    void Measure(Type window, params string[] boxes)
+                    {
+                        Application.DoEvents();
+                        foreach (string box in boxes)
+                            widths.Add(box + " " + TestHelpers.Field<ToolStripTextBox>(form1.FindDocumentByType(window), box).Bounds.Width);
+                    }
+                    OpenPublicTestsWindow(form1, picker => ProjectsUi.Click(picker, "cancelButton"));
+                    Measure(typeof(frmGlobalTests), "searchGpuNameToolStripTextBox", "searchCpuNameToolStripTextBox");
+                    ProjectsUi.Invoke(form1, "localTestsToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Measure(typeof(frmTests), "searchGpuNameToolStripTextBox", "searchCpuNameToolStripTextBox");
+                    ProjectsUi.Invoke(form1, "gpusToolStripButton_Click", null, EventArgs.Empty);
+                    Measure(typeof(frmTestGpus), "searchGpuNameToolStripTextBox");
+                    ProjectsUi.Invoke(form1, "localScenesToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Measure(typeof(frmTestScenes), "searchSceneNameToolStripTextBox");
+                    ProjectsUi.Invoke(form1, "systemsToolStripButton_Click", null, EventArgs.Empty);
+                    Measure(typeof(frmTestSystems), "searchSystemNameToolStripTextBox");
+
+                    Assert.Equal(new[] { "searchGpuNameToolStripTextBox 120", "searchCpuNameToolStripTextBox 120",
+                        "searchGpuNameToolStripTextBox 100", "searchCpuNameToolStripTextBox 100", "searchGpuNameToolStripTextBox 100",
+                        "searchSceneNameToolStripTextBox 150", "searchSystemNameToolStripTextBox 150" }, widths);
+                }
+                finally
+                {
+                    Stop(form1);
+                    AppDomain.CurrentDomain.SetData("DataDirectory", null);
+                }
+            });
+        }
+
+        [Fact]
         public void PublicTests_AreAddedFromTheSolutionExplorer_WithTheProjectsSceneAndWithoutOne()
         {
             int a = Publish("A", 2, "GPU " + tag, "CPU"), b = Publish("B", 2, "GPU " + tag, "CPU");
