@@ -1171,8 +1171,11 @@ namespace BenchStudioGpu2015
             }
             set
             {
-                // Unlike the X title font, a null value here is passed straight to the chart.
-                _chart.ChartAreas[0].AxisY.TitleFont = value;
+                // A null font is ignored, so the axis title keeps its font.
+                if(value != null)
+                {
+                    _chart.ChartAreas[0].AxisY.TitleFont = value;
+                }
             }
         }
 
