@@ -356,7 +356,7 @@ namespace BenchStudioGpu2015
             {
                 frmTestNoEditable frmTest = new frmTestNoEditable();
                 frmTest.LoadDataFromProject(((TestTreeNode)this.treeView1.SelectedNode).TestDataRowView);
-                frmTest.Show(((Form1)this.ParentForm).dockPanelMain);
+                frmTest.Show(Global.GetForm1().dockPanelMain);
             }
             else
             {
@@ -393,7 +393,7 @@ namespace BenchStudioGpu2015
 
         private void propertiesToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
-            ((Form1)this.ParentForm).ActivatePropertyWnd();
+            Global.GetForm1().ActivatePropertyWnd();
         }
 
         private void printResultsToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
@@ -401,11 +401,11 @@ namespace BenchStudioGpu2015
             Microsoft.Reporting.WinForms.ReportDataSource reportDataSource = new Microsoft.Reporting.WinForms.ReportDataSource("DataSet1", this.testsBindingSource);
 
             frmReportViewer frmReportViewer;
-            WeifenLuo.WinFormsUI.Docking.IDockContent frmWnd = ((Form1)this.ParentForm).FindDocumentByType(typeof(frmReportViewer));
+            WeifenLuo.WinFormsUI.Docking.IDockContent frmWnd = Global.GetForm1().FindDocumentByType(typeof(frmReportViewer));
             if (frmWnd == null)
             {
                 frmReportViewer = new frmReportViewer();
-                frmReportViewer.Show(((Form1)this.ParentForm).dockPanelMain);
+                frmReportViewer.Show(Global.GetForm1().dockPanelMain);
             }
             else
             {
@@ -457,7 +457,7 @@ namespace BenchStudioGpu2015
             // skipped in that case.
             if (this.ParentForm != null)
             {
-                ((Form1)this.ParentForm).SetToolbarButtons(this.projectBindingSource.Count > 0);
+                Global.GetForm1().SetToolbarButtons(this.projectBindingSource.Count > 0);
             }
         }
 
@@ -571,7 +571,7 @@ namespace BenchStudioGpu2015
 
         private WeifenLuo.WinFormsUI.Docking.IDockContent FindTestWnd(int idTestProject)
         {
-            WeifenLuo.WinFormsUI.Docking.DockPanel dockPanel = ((Form1)this.ParentForm).dockPanelMain;
+            WeifenLuo.WinFormsUI.Docking.DockPanel dockPanel = Global.GetForm1().dockPanelMain;
             foreach (WeifenLuo.WinFormsUI.Docking.IDockContent content in dockPanel.Contents)
             {
                 if (content.DockHandler.Form.GetType() == typeof(frmTestNoEditable) && ((frmTestNoEditable)content.DockHandler.Form).IdTest == idTestProject)

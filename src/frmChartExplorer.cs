@@ -114,7 +114,7 @@ namespace BenchStudioGpu2015
 
         form.CreateChart(((ChartTreeNode)treeView1.SelectedNode).chartProperties);
         
-        form.Show(((Form1)this.ParentForm).dockPanelMain);
+        form.Show(Global.GetForm1().dockPanelMain);
       }
       else
       {
@@ -186,7 +186,7 @@ namespace BenchStudioGpu2015
 
     private void propertiesToolStripButton_Click(object sender, EventArgs e)
     {
-      ((Form1)this.ParentForm).ActivatePropertyWnd();
+      Global.GetForm1().ActivatePropertyWnd();
     }
 
     private void loadTemplateToolStripMenuItem_Click(object sender, EventArgs e)
@@ -263,7 +263,7 @@ namespace BenchStudioGpu2015
 
     private IDockContent FindChartWnd(int idChart)
     {
-      DockPanel thePanel = ((Form1)this.ParentForm).dockPanelMain;
+      DockPanel thePanel = Global.GetForm1().dockPanelMain;
 
       foreach (IDockContent content in thePanel.Contents)
       {
@@ -281,7 +281,7 @@ namespace BenchStudioGpu2015
 
     private void RecreateAllCharts()
     {
-      DockPanel thePanel = ((Form1)this.ParentForm).dockPanelMain;
+      DockPanel thePanel = Global.GetForm1().dockPanelMain;
 
       foreach (IDockContent content in thePanel.Contents)
       {

@@ -219,7 +219,7 @@ namespace BenchStudioGpu2015
             // The whole filtered view is reported, not just the current row.
             ReportDataSource dataSource = new ReportDataSource("DataSet1", Data.DataView);
 
-            Form1 mainForm = (Form1)this.ParentForm;
+            Form1 mainForm = Global.GetForm1();
             IDockContent content = mainForm.FindDocumentByType(typeof(frmReportViewer));
             frmReportViewer viewer;
 

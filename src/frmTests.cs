@@ -342,13 +342,13 @@ namespace BenchStudioGpu2015
             ReportDataSource ds = new ReportDataSource("DataSet1", dv);
 
             // An existing report viewer is reused and activated instead of opening a second one.
-            IDockContent content = ((Form1)ParentForm).FindDocumentByType(typeof(frmReportViewer));
+            IDockContent content = Global.GetForm1().FindDocumentByType(typeof(frmReportViewer));
 
             frmReportViewer box;
             if (content == null)
             {
                 box = new frmReportViewer();
-                box.Show(((Form1)ParentForm).dockPanelMain);
+                box.Show(Global.GetForm1().dockPanelMain);
             }
             else
             {

@@ -169,6 +169,7 @@ namespace BenchStudioGpu2015.Tests
             Run(s =>
             {
                 s.NewProjectWithTests("P");
+                Explorer.DockState = DockState.Float;
                 Select(0);
                 ProjectsUi.Click(Explorer, "openToolStripButton");
                 ProjectsUi.Click(Explorer, "openToolStripButton");
@@ -229,6 +230,9 @@ namespace BenchStudioGpu2015.Tests
 
                 var template = TestHelpers.Field<TemplateProperties>(windows[0], "_chartTemplateProperties");
                 template.Title1ForeColor = Color.Red;
+                Font yTitleFont = template.AxisYTitleFont;
+                template.AxisYTitleFont = null; // the font cleared in the property grid
+                Assert.Same(yTitleFont, template.AxisYTitleFont);
                 ProjectsUi.Click(windows[0], "saveTemplateToolStripButton");
                 ProjectsUi.Click(windows[0], "refreshToolStripButton");
                 string[] files = Directory.GetFiles(Path.Combine(dir, "Templates"));

@@ -610,6 +610,7 @@ namespace BenchStudioGpu2015.Tests
             {
                 NewProject(s.Form1, NewName());
                 AddLocalTests();
+                Global.solutionWnd.DockState = WeifenLuo.WinFormsUI.Docking.DockState.Float;
                 SolutionTree().SelectedNode = TestNode(1);
                 ProjectsUi.Click(Global.solutionWnd, "openTestToolStripButton");
                 ProjectsUi.Click(Global.solutionWnd, "openTestToolStripMenuItem");
