@@ -598,15 +598,18 @@ namespace BenchStudioGpu2015
             // removed, the new row carries the test into its new position. With three tests,
             // moving index 1 down removes it and inserts the copy at index 2.
             DataRow dataRow = Global.projectDataSet.Tests.NewRow();
-            // This assumes Tests.Rows order matches the tree order under projectTreeNode, because
-            // testIndex comes from the tree node's Index.
-            dataRow.ItemArray = Global.projectDataSet.Tests.Rows[testIndex].ItemArray;
+            // The rows are taken from the tree nodes and not by testIndex, because Tests.Rows can
+            // still hold a deleted row that the tree does not show.
+            DataRow testRow = ((TestTreeNode)this.treeView1.SelectedNode).TestDataRowView.Row;
+            DataRow neighbourRow = ((TestTreeNode)this.projectTreeNode.Nodes[testIndex + direction]).TestDataRowView.Row;
+            dataRow.ItemArray = testRow.ItemArray;
             // Removing the row raises ItemDeleted on testsBindingSource. That handler closes any
             // open window for this test and removes the tree node at the same index.
-            Global.projectDataSet.Tests.Rows.RemoveAt(testIndex);
-            // Inserting the row raises ItemAdded, which builds a fresh TestTreeNode at testIndex +
-            // direction. The old node object is therefore not reused.
-            Global.projectDataSet.Tests.Rows.InsertAt(dataRow, testIndex + direction);
+            Global.projectDataSet.Tests.Rows.Remove(testRow);
+            // Inserting the row after the neighbour (down) or before it (up) raises ItemAdded,
+            // which builds a fresh TestTreeNode at testIndex + direction. The old node object is
+            // therefore not reused.
+            Global.projectDataSet.Tests.Rows.InsertAt(dataRow, Global.projectDataSet.Tests.Rows.IndexOf(neighbourRow) + (direction > 0 ? 1 : 0));
 
             // The moved node is looked up again by its new index, because the previously selected
             // node was removed from the tree.

@@ -187,8 +187,9 @@ namespace BenchStudioGpu2015
             if (e.Action == System.Data.DataRowAction.Delete && !DataTestMoving)
             {
                 // A deleted row has no Current version, so the file path is read from the Original
-                // version. An empty path means the test had no frame-time log.
-                if (!string.IsNullOrEmpty(e.Row["GpuDataFile", System.Data.DataRowVersion.Original].ToString()))
+                // version. A test added and removed before the project was saved is detached and
+                // has no version left to read. An empty path means the test had no frame-time log.
+                if (e.Row.HasVersion(System.Data.DataRowVersion.Original) && !string.IsNullOrEmpty(e.Row["GpuDataFile", System.Data.DataRowVersion.Original].ToString()))
                     System.IO.File.Delete(e.Row["GpuDataFile", System.Data.DataRowVersion.Original].ToString());
 
                 // A deletion is saved at once without asking, so the project file stays in line
@@ -367,7 +368,7 @@ namespace BenchStudioGpu2015
         public static bool LocalIdExistInProject(int idTest)
         {
             foreach (ProjectsDataSet.TestsRow testsRow in Global.projectDataSet.Tests)
-                if (testsRow.IdTestLocal == idTest)
+                if (testsRow.RowState != DataRowState.Deleted && testsRow.IdTestLocal == idTest)
                     return true;
 
             return false;
@@ -376,7 +377,7 @@ namespace BenchStudioGpu2015
         public static bool GlobalIdExistInProject(int idTest)
         {
             foreach (ProjectsDataSet.TestsRow testsRow in Global.projectDataSet.Tests)
-                if (testsRow.IdTestGlobal == idTest)
+                if (testsRow.RowState != DataRowState.Deleted && testsRow.IdTestGlobal == idTest)
                     return true;
 
             return false;
