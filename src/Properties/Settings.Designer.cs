@@ -188,7 +188,7 @@ namespace BenchStudioGpu2015.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://vendor.example/Windows/BenchStudio/download/Benchstudio2015Version.txt")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://vendor.example/Windows/BenchStudio/download/Benchstudio2015Version.txt")]
         public string ProductCheckUrl {
             get {
                 return ((string)(this["ProductCheckUrl"]));
