@@ -454,10 +454,11 @@ namespace BenchStudioGpu2015
             this.renameToolStripButton.Enabled = this.projectBindingSource.Count > 0;
 
             // ParentForm can be null while the panel is not yet docked. The toolbar update is
-            // skipped in that case.
+            // skipped in that case. A floated panel's parent is its float window, so the main
+            // window is found through the dock panel.
             if (this.ParentForm != null)
             {
-                Global.GetForm1().SetToolbarButtons(this.projectBindingSource.Count > 0);
+                ((Form1)this.DockPanel.FindForm()).SetToolbarButtons(this.projectBindingSource.Count > 0);
             }
         }
 

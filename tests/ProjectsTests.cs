@@ -608,9 +608,10 @@ namespace BenchStudioGpu2015.Tests
         {
             WithSession(s =>
             {
+                Global.solutionWnd.Show();
+                Global.solutionWnd.DockState = WeifenLuo.WinFormsUI.Docking.DockState.Float;
                 NewProject(s.Form1, NewName());
                 AddLocalTests();
-                Global.solutionWnd.DockState = WeifenLuo.WinFormsUI.Docking.DockState.Float;
                 SolutionTree().SelectedNode = TestNode(1);
                 ProjectsUi.Click(Global.solutionWnd, "openTestToolStripButton");
                 ProjectsUi.Click(Global.solutionWnd, "openTestToolStripMenuItem");
