@@ -60,18 +60,17 @@ namespace BenchStudioGpu2015
         }
 
         /// <summary>
-        /// Runs only for OK. EndEdit first pushes pending control edits into the row so HasChanges
-        /// sees them; a failed validation or SQL error cancels the close so the user can correct
-        /// and retry.
+        /// Runs only for OK. Validation pushes pending control edits into the row and EndEdit then
+        /// commits them so HasChanges sees them; a failed validation, SQL error or a record changed
+        /// or removed meanwhile cancels the close so the user can correct and retry.
         /// </summary>
         private void frmGpu_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (DialogResult == DialogResult.OK)
             {
-                testGPUsBindingSource.EndEdit();
-
                 if (this.ValidateChildren())
                 {
+                    testGPUsBindingSource.EndEdit();
                     if (benchStudioGpu2015DataSet.HasChanges())
                     {
                         try
@@ -81,7 +80,7 @@ namespace BenchStudioGpu2015
                             // view.
                             Modified = true;
                         }
-                        catch (System.Data.SqlClient.SqlException ex)
+                        catch (Exception ex) when (ex is System.Data.SqlClient.SqlException || ex is System.Data.DBConcurrencyException)
                         {
                             MessageBox.Show(this, ex.Message, "Bench Studio GPU 2015", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             e.Cancel = true;

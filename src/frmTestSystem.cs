@@ -58,10 +58,11 @@ namespace BenchStudioGpu2015
     {
       if (DialogResult == DialogResult.OK)
       {
-        // Push pending control edits into the row first, so HasChanges and Update see them.
-        testSystemsBindingSource.EndEdit();
+        // Validation pushes pending control edits into the row; EndEdit then commits them, so
+        // HasChanges and Update see them.
         if (ValidateChildren())
         {
+          testSystemsBindingSource.EndEdit();
           // With no changes nothing is written and Modified stays false.
           if (benchStudioGpu2015DataSet.HasChanges())
           {
@@ -70,7 +71,7 @@ namespace BenchStudioGpu2015
               testSystemsTableAdapter.Update(benchStudioGpu2015DataSet.TestSystems);
               Modified = true;
             }
-            catch (System.Data.SqlClient.SqlException ex)
+            catch (Exception ex) when (ex is System.Data.SqlClient.SqlException || ex is System.Data.DBConcurrencyException)
             {
               MessageBox.Show(this, ex.Message, "Bench Studio GPU 2015",
                   MessageBoxButtons.OK, MessageBoxIcon.Error);

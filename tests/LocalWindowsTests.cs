@@ -66,6 +66,22 @@ namespace BenchStudioGpu2015.Tests
                 Assert.Single(texts);
                 Assert.Empty(Rows(f, "testSystemsBindingSource"));
                 Assert.Equal(new[] { "Office box" }, Systems().Select(r => r["SystemName"]).ToArray());
+
+                // Removed by another user while open: the save is refused with a message and the
+                // editor stays open until cancelled.
+                TestHelpers.Field<ToolStripTextBox>(f, "searchSystemNameToolStripTextBox").Text = "box";
+                Click(f, "searchToolStripButton");
+                List<string> refused = null;
+                Steps(() => Click(f, "openToolStripButton"), d =>
+                {
+                    DataRow removed = Systems().Single();
+                    removed.Delete();
+                    new TestSystemsTableAdapter().Update(removed.Table);
+                    // Its own timer answers the message box that OK raises within this step.
+                    refused = Messages(DialogResult.OK, () => FillSystem(d, "Office box 2", null));
+                }, d => d.DialogResult = DialogResult.Cancel);
+                Assert.Contains("Concurrency violation", refused.Single());
+                Assert.Empty(Systems());
             }
         }
 
