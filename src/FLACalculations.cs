@@ -250,10 +250,9 @@ namespace BenchStudioGpu2015
         {
             int i = 0;
             double sum = 0;
-            // Reads per-second rates from the start of the list until the first zero, so
-            // CreateFrameRate must run first; if every record has a rate the loop runs past the
-            // end and throws, and if the first is zero the result is 0/0, NaN.
-            while (latencyRecords[i].FrameRate > 0)
+            // Reads per-second rates from the start of the list until the first zero or the list's
+            // end, so CreateFrameRate must run first; if the first is zero the result is 0/0, NaN.
+            while (i < latencyRecords.Count && latencyRecords[i].FrameRate > 0)
             {
                 sum += latencyRecords[i].FrameRate;
                 // MinFps and MaxFps are also accumulated across calls in the same way.

@@ -154,6 +154,11 @@ namespace BenchStudioGpu2015.Tests
             Assert.Equal((20 + 0.1 + 11 + 20) / 4, calc.AvgFps, 6);
             Assert.Equal(0.1, calc.MinFps, 6);
             Assert.Equal(20.0, calc.MaxFps, 6);
+
+            // One frame just under each second gives every record a rate.
+            calc = await ImportAsTheWizard(WriteLog(2, new List<double> { 999.0, 999.0, 999.0 }));
+            Assert.Equal(new[] { 1.0, 1.0, 1.0 }, calc.latencyRecords.Select(r => r.FrameRate).ToArray());
+            Assert.Equal(1.0, calc.AvgFps, 6);
         }
     }
 }
