@@ -219,13 +219,13 @@ namespace BenchStudioGpu2015
 
             try
             {
-                // Changes are accepted before writing, so the written file holds current values
-                // only and HasChanges turns false even if WriteXml then fails.
-                projectDataSet.AcceptChanges();
                 // The save path comes from the first Project row, so a project must be loaded
                 // before this is called.
                 string fileName = System.IO.Path.Combine(projectDataSet.Project[0].ProjectDirectory, projectDataSet.Project[0].ProjectFileName);
                 projectDataSet.WriteXml(fileName);
+                // Changes are accepted only once the file is written, so a failed write leaves
+                // them pending for a later save or the close prompt.
+                projectDataSet.AcceptChanges();
                 return true;
             }
             catch (Exception ex)

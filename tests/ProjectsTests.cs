@@ -501,6 +501,17 @@ namespace BenchStudioGpu2015.Tests
                 ProjectsUi.Click(form1, "saveProjectToolStripMenuItem");
                 Assert.Equal("saved by the menu", Saved().Project[0]["ProjectNote"]);
                 Assert.False(Global.projectDataSet.HasChanges());
+
+                // A write that fails (the project folder is gone) leaves the edit unsaved.
+                string folder = Global.projectDataSet.Project[0].ProjectDirectory;
+                Directory.Move(folder, folder + ".away");
+                ProjectProps().ProjectNote = "written later";
+                ProjectsUi.AnswerMessage("OK");
+                ProjectsUi.Click(form1, "saveProjectToolStripButton");
+                Assert.True(Global.projectDataSet.HasChanges());
+                Directory.Move(folder + ".away", folder);
+                ProjectsUi.Click(form1, "saveProjectToolStripButton");
+                Assert.Equal("written later", Saved().Project[0]["ProjectNote"]);
             });
         }
 
