@@ -1423,6 +1423,7 @@ namespace BenchStudioGpu2015
 
         private void versionCheck_DownloadStringCompleted(object sender, DownloadStringCompletedEventArgs e)
         {
+            ((WebClient)sender).Dispose();
             if (e.Error != null)
             {
                 return;

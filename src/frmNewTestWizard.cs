@@ -213,6 +213,11 @@ namespace BenchStudioGpu2015
             {
                 this.DialogResult = DialogResult.OK;
             }
+            else
+            {
+                // A failed save unlocks the buttons, so the user can retry, go back or cancel.
+                importButton.Enabled = backButton.Enabled = cancelButton.Enabled = true;
+            }
         }
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
@@ -270,8 +275,8 @@ namespace BenchStudioGpu2015
         private async Task<bool> Import()
         {
             // The buttons are locked so the user cannot start a second save or leave the dialog
-            // while it runs. Only the early import-error path turns them back on; the later
-            // failure paths leave them disabled.
+            // while it runs. The import-error path turns them back on here; the caller does so
+            // after the later failure paths.
             importButton.Enabled = false;
             backButton.Enabled = false;
             cancelButton.Enabled = false;
