@@ -68,22 +68,22 @@ namespace BenchStudioGpu2015
                     return await AsyncImportFraps(importFileName);
 
                 case 2:
-                    TestTool = TestTool = new LogFileType(Global.logFileTypes[i].Header, Global.logFileTypes[i].ToolName);
+                    TestTool = new LogFileType(Global.logFileTypes[i].Header, Global.logFileTypes[i].ToolName);
                     return await AsyncImportFcat(importFileName);
 
                 case 3:
                     //PresentMon (Battlefield 4)
-                    TestTool = TestTool = new LogFileType(Global.logFileTypes[i].Header, Global.logFileTypes[i].ToolName);
+                    TestTool = new LogFileType(Global.logFileTypes[i].Header, Global.logFileTypes[i].ToolName);
                     return await AsyncImportBf4(importFileName);
 
                 case 4:
                     //Steam Log                
-                    TestTool = TestTool = new LogFileType(Global.logFileTypes[i].Header, Global.logFileTypes[i].ToolName);
+                    TestTool = new LogFileType(Global.logFileTypes[i].Header, Global.logFileTypes[i].ToolName);
                     return await AsyncImportStSwD(importFileName);
 
                 case 5:
                     //RivaTuner Statistic FLA
-                    TestTool = TestTool = new LogFileType(Global.logFileTypes[i].Header, Global.logFileTypes[i].ToolName);
+                    TestTool = new LogFileType(Global.logFileTypes[i].Header, Global.logFileTypes[i].ToolName);
                     return await AsyncImportFla(importFileName);
 
                 case 0:
@@ -92,7 +92,7 @@ namespace BenchStudioGpu2015
 
                 default:
                     //Assume as Frametimes from Rivatuner Statistic IS Benchmark
-                    TestTool = TestTool = new LogFileType(Global.logFileTypes[i].Header, Global.logFileTypes[i].ToolName);
+                    TestTool = new LogFileType(Global.logFileTypes[i].Header, Global.logFileTypes[i].ToolName);
                     return await AsyncImportCivBE(importFileName);
             }
         }
@@ -136,7 +136,7 @@ namespace BenchStudioGpu2015
         {
             // Task.FromResult runs the computation synchronously on the calling thread; only the
             // Task.Run wrappers move work off it.
-            Average = await Task.FromResult(CoumputeAverageFrameTime());
+            Average = await Task.FromResult(ComputeAverageFrameTime());
         }
         public async Task AsyncCreateSmoothedCurve()
         {
@@ -160,7 +160,7 @@ namespace BenchStudioGpu2015
         }
         public async Task AsyncSetFrameTimesFromBytes(byte[] buffer)
         {
-            await Task.Run((() => SetFrameTimesFromBytes(buffer)));
+            await Task.Run(() => SetFrameTimesFromBytes(buffer));
         }
 
 
@@ -228,7 +228,7 @@ namespace BenchStudioGpu2015
         }
 
 
-        private double CoumputeAverageFrameTime()
+        private double ComputeAverageFrameTime()
         {
             double sum = 0.0;
 
