@@ -50,18 +50,18 @@ namespace BenchStudioGpu2015
                 object value = dataRowView[col.ColumnName];
 
                 //načti node z xml řádku
-                XmlNode xmlBuildingsRoot = xmlDocument.CreateElement(colName);
+                XmlNode xmlColumnNode = xmlDocument.CreateElement(colName);
 
                 //pokud je hodnota double, je potřeba zaručit tečku místo čárky
                 if (value.GetType() == typeof(double))
-                    xmlBuildingsRoot.InnerText = ((double)value).ToString(CultureInfo.InvariantCulture);
+                    xmlColumnNode.InnerText = ((double)value).ToString(CultureInfo.InvariantCulture);
                 else if (value.GetType() == typeof(DateTime))
-                   xmlBuildingsRoot.InnerText = ((DateTime)value).ToString(CultureInfo.InvariantCulture);
+                   xmlColumnNode.InnerText = ((DateTime)value).ToString(CultureInfo.InvariantCulture);
                 else
-                    xmlBuildingsRoot.InnerText = value == DBNull.Value ? String.Empty : value.ToString();
+                    xmlColumnNode.InnerText = value == DBNull.Value ? String.Empty : value.ToString();
 
                 //připoj node do xml datasetu
-                xmlRoot.AppendChild(xmlBuildingsRoot);
+                xmlRoot.AppendChild(xmlColumnNode);
             }
 
             //získej z řádku byty času trvání jednotlivých snímků testu
@@ -190,7 +190,7 @@ namespace BenchStudioGpu2015
 
                     // If the frame-time file cannot be written, the method returns 0 before the
                     // row is added, so no test row is left pointing at a missing data file.
-                    if ((await flaCalculations.AsyncSaveLogFile(newIdTest, false)))
+                    if (await flaCalculations.AsyncSaveLogFile(newIdTest, false))
                     {
                         //časy snímků, pokud byly uloženy na disk
                         newTestDataRow["GpuDataFile"] = flaCalculations.GpuDataFile;
@@ -272,7 +272,7 @@ namespace BenchStudioGpu2015
         /// <param name="userEmail">Email uživatele.</param>
         /// <param name="userPassword">Heslo uživatele.</param>
         /// <returns>Vrací an instanci třídy ReturnSaveResult.</returns>
-        public async Task<ReturnSaveResult> DeleTestFromDbAsync(int idTest, int idUser, string userName, string userEmail, string userPassword)
+        public async Task<ReturnSaveResult> DeleteTestFromDbAsync(int idTest, int idUser, string userName, string userEmail, string userPassword)
         {
             using (DatabaseService databaseService = new DatabaseService())
             {

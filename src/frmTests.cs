@@ -302,7 +302,7 @@ namespace BenchStudioGpu2015
             Global.GetForm1().SetStatusMessage(Color.DarkGreen, Color.White, "Loading from internet. Wait ...");
 
             XmlExportImport exImDb = new XmlExportImport();
-            var result = await exImDb.DeleTestFromDbAsync(idTestGlobal, Global.IdUser, Global.UserName, Global.UserEmail, removePassword);
+            var result = await exImDb.DeleteTestFromDbAsync(idTestGlobal, Global.IdUser, Global.UserName, Global.UserEmail, removePassword);
 
             // Report status ...
             Global.GetForm1().SetStatusMessage(SystemColors.GradientInactiveCaption, SystemColors.ControlText, "Ready");
