@@ -421,7 +421,7 @@ namespace BenchStudioGpu2015
             {
                 // The message box is the only report and the exception is not rethrown, so callers
                 // cannot tell a partial paste from a complete one.
-                MessageBox.Show(@"" + e.Message, @"Bench Studio GPU 2015");
+                MessageBox.Show(e.Message, @"Bench Studio GPU 2015");
             }
         }
     }

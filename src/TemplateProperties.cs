@@ -1340,7 +1340,7 @@ namespace BenchStudioGpu2015
                 // chart scale the axis automatically. For example, entering 0 gives NaN and an
                 // automatic range, while entering 50 fixes the top at 50. As a result a real
                 // maximum of exactly 0 cannot be set here.
-                if(value == (float)0)
+                if(value == 0)
                 {
                     _chart.ChartAreas["ChartArea1"].AxisX.Maximum = double.NaN;
                 }
@@ -1366,7 +1366,7 @@ namespace BenchStudioGpu2015
             {
                 // Zero maps to NaN, the chart's automatic maximum, so a fixed maximum of 0 cannot
                 // be set.
-                if(value == (float)0)
+                if(value == 0)
                 {
                     _chart.ChartAreas["ChartArea1"].AxisY.Maximum = double.NaN;
                 }
@@ -1643,7 +1643,7 @@ namespace BenchStudioGpu2015
         {
             get
             {
-                return (int)_chart.Legends["Legend1"].BorderWidth;
+                return _chart.Legends["Legend1"].BorderWidth;
                 
             }
             set
@@ -1821,7 +1821,7 @@ namespace BenchStudioGpu2015
         {
             get
             {
-                return (int)(_chart.BorderWidth);
+                return _chart.BorderWidth;
             }
             set
             {
@@ -2056,13 +2056,13 @@ namespace BenchStudioGpu2015
             get
             {
                 // Reports the first series' border width. The setter writes every series.
-                return (int)(_chart.Series[0].BorderWidth);
+                return _chart.Series[0].BorderWidth;
             }
             set
             {
                 foreach (System.Windows.Forms.DataVisualization.Charting.Series ser in _chart.Series)
                 {
-                    ser.BorderWidth = (int)value;
+                    ser.BorderWidth = value;
                 }
             }
         }
@@ -2159,7 +2159,7 @@ namespace BenchStudioGpu2015
         {
             get
             {
-                return (int)_chart.ChartAreas[0].Area3DStyle.Inclination;    
+                return _chart.ChartAreas[0].Area3DStyle.Inclination;    
             }
             set
             {
@@ -2199,8 +2199,7 @@ namespace BenchStudioGpu2015
         {
             get
             {
-                // The value is cast to int for the grid.
-                return (int)_chart.ChartAreas[0].Area3DStyle.Perspective;
+                return _chart.ChartAreas[0].Area3DStyle.Perspective;
                 
             }
             set
@@ -2266,7 +2265,7 @@ namespace BenchStudioGpu2015
         {
             get
             {
-                return (int)_chart.ChartAreas[0].Area3DStyle.Rotation;
+                return _chart.ChartAreas[0].Area3DStyle.Rotation;
                 
             }
             set
