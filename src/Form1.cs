@@ -83,10 +83,10 @@ namespace BenchStudioGpu2015
             // Set Data directory
             AppDomain.CurrentDomain.SetData("DataDirectory", Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), Application.ProductName));
 
-            globalTestsToolStripMenuItem.Text = string.Format("Public Tests on {0}", "PublicGameBenchmarks");
-            globalTestsToolStripMenuItem1.Text = string.Format("Public Tests on {0}", "PublicGameBenchmarks");
-            globalScenesToolStripMenuItem.Text = string.Format("Public Test Scenes on {0}", "PublicGameBenchmarks");
-            globalScenesToolStripMenuItem1.Text = string.Format("Public Test Scenes on {0}", "PublicGameBenchmarks");
+            globalTestsToolStripMenuItem.Text = string.Format("Public Tests on {0}", Global.QUANENO_LAB_NAME);
+            globalTestsToolStripMenuItem1.Text = string.Format("Public Tests on {0}", Global.QUANENO_LAB_NAME);
+            globalScenesToolStripMenuItem.Text = string.Format("Public Test Scenes on {0}", Global.QUANENO_LAB_NAME);
+            globalScenesToolStripMenuItem1.Text = string.Format("Public Test Scenes on {0}", Global.QUANENO_LAB_NAME);
 
             this.Text = "Bench Studio GPU 2015";
             // Solution Explorer
@@ -906,7 +906,7 @@ namespace BenchStudioGpu2015
             {
                 openProjectDialog.Multiselect = false;
                 openProjectDialog.InitialDirectory =
-                    Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "MyBenchProjects");
+                    Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), Global.PROJECTS_DIRECTORY);
                 openProjectDialog.Filter = "Bsx Files (.bsx)|*.bsx|All Files (*.*)|*.*";
                 openProjectDialog.FilterIndex = 1;
 
@@ -1121,7 +1121,7 @@ namespace BenchStudioGpu2015
             IDockContent document = FindDocumentByType(typeof (frmTests));
             if (document == null)
             {
-                Global.GetForm1().SetStatusMessage(Color.DarkBlue, Color.White, "Loading from database. Wait ...");
+                Global.GetForm1().SetStatusMessage(Color.DarkBlue, Color.White, Global.LOCAL_DB_WAITING);
                 var frmTests = new frmTests();
                 if (frmTests.LoadData(0))
                 {
@@ -1165,7 +1165,7 @@ namespace BenchStudioGpu2015
             IDockContent document = FindDocumentByType(typeof (frmTestScenes));
             if (document == null)
             {
-                Global.GetForm1().SetStatusMessage(Color.DarkBlue, Color.White, "Loading from database. Wait ...");
+                Global.GetForm1().SetStatusMessage(Color.DarkBlue, Color.White, Global.LOCAL_DB_WAITING);
                 var frmTestScenes = new frmTestScenes();
                 if (frmTestScenes.LoadData(0))
                 {
@@ -1216,7 +1216,7 @@ namespace BenchStudioGpu2015
             IDockContent document = FindDocumentByType(typeof (frmTestSystems));
             if (document == null)
             {
-                Global.GetForm1().SetStatusMessage(Color.DarkBlue, Color.White, "Loading from database. Wait ...");
+                Global.GetForm1().SetStatusMessage(Color.DarkBlue, Color.White, Global.LOCAL_DB_WAITING);
                 var frmTestSystems = new frmTestSystems();
                 if (frmTestSystems.LoadData(0))
                 {
@@ -1243,7 +1243,7 @@ namespace BenchStudioGpu2015
             IDockContent document = FindDocumentByType(typeof (frmTestGpus));
             if (document == null)
             {
-                Global.GetForm1().SetStatusMessage(Color.DarkBlue, Color.White, "Loading from database. Wait ...");
+                Global.GetForm1().SetStatusMessage(Color.DarkBlue, Color.White, Global.LOCAL_DB_WAITING);
                 var frmTestGpus = new frmTestGpus();
                 if (frmTestGpus.LoadData(0))
                 {
@@ -1392,7 +1392,7 @@ namespace BenchStudioGpu2015
             if (dif.Days > 0)
             {
                 var messaging = new Messaging();
-                Global.GetForm1().SetStatusMessage(Color.DarkGreen, Color.White, "Loading from internet. Wait ...");
+                Global.GetForm1().SetStatusMessage(Color.DarkGreen, Color.White, Global.GLOBAL_DB_WAITING);
                 cz.quaneno.database.BenchStudioDataSet.NewsDataTable newsTable = await messaging.GetNewsAsync(Global.LastNewsDate);
                 Global.GetForm1().SetStatusMessage(SystemColors.GradientInactiveCaption, SystemColors.ControlText,
                                                    "Ready");

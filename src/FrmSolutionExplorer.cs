@@ -208,8 +208,8 @@ namespace BenchStudioGpu2015
         public frmSolutionExplorer()
         {
             InitializeComponent();
-            this.addGlobalTestToolStripMenuItem.Text = String.Format("Add Tests from {0}", "PublicGameBenchmarks");
-            this.addGlobalTestsToolStripMenuItem1.Text = String.Format("Add Tests from {0}", "PublicGameBenchmarks");
+            this.addGlobalTestToolStripMenuItem.Text = String.Format("Add Tests from {0}", Global.QUANENO_LAB_NAME);
+            this.addGlobalTestsToolStripMenuItem1.Text = String.Format("Add Tests from {0}", Global.QUANENO_LAB_NAME);
         }
 
         #region AddTestToolStripSplitButton
@@ -231,7 +231,7 @@ namespace BenchStudioGpu2015
                 {
                     if (frmTests.ShowDialog(this) == DialogResult.OK)
                     {
-                        Global.GetForm1().SetStatusMessage(Color.DarkBlue, Color.White, "Loading from database. Wait ...");
+                        Global.GetForm1().SetStatusMessage(Color.DarkBlue, Color.White, Global.LOCAL_DB_WAITING);
 
                         foreach (DataRowView dr in frmTests.DataList)
                         {
@@ -277,7 +277,7 @@ namespace BenchStudioGpu2015
                 {
                     if (frmGlobalTests.ShowDialog(this) == DialogResult.OK)
                     {
-                        Global.GetForm1().SetStatusMessage(Color.Green, Color.White, "Loading from internet. Wait ...");
+                        Global.GetForm1().SetStatusMessage(Color.Green, Color.White, Global.GLOBAL_DB_WAITING);
 
                         foreach (DataRowView dr in frmGlobalTests.DataList)
                         {

@@ -179,7 +179,7 @@ namespace BenchStudioGpu2015
                 // to "Imported from file".
                 if (idTestLocal == 0 && idTestGlobal > 0)
                 {
-                    return string.Format("{0} database [Test #{1}]", "PublicGameBenchmarks", idTestGlobal);
+                    return string.Format("{0} database [Test #{1}]", Global.QUANENO_LAB_NAME, idTestGlobal);
                 }
 
                 return "Imported from file";

@@ -17,7 +17,7 @@ namespace BenchStudioGpu2015
         public frmNewProject()
         {
             InitializeComponent();
-            projectDirectoryTextBox.Text = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "MyBenchProjects");
+            projectDirectoryTextBox.Text = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), Global.PROJECTS_DIRECTORY);
         }
 
         private void sceneButton_Click(object sender, EventArgs e)

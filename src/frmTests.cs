@@ -71,9 +71,9 @@ namespace BenchStudioGpu2015
             InitializeComponent();
 
             ftrSceneToolStripDropDownButton.Text = NO_SELECTION_TEXT;
-            limitLabel.Text = string.Format("Not all requested records have been returned from the database (max {0} entries). Please use the filter parameters to limit the number of records to return.", Properties.Settings.Default.DbTopLimit);
-            publishTestToolStripMenuItem.Text = String.Format("Publish/Republish Test on {0}", "PublicGameBenchmarks");
-            publishTestToolStripMenuItem1.Text = String.Format("Publish/Republish Test on {0}", "PublicGameBenchmarks");
+            limitLabel.Text = string.Format(Global.DB_TOP_LIMIT, Properties.Settings.Default.DbTopLimit);
+            publishTestToolStripMenuItem.Text = String.Format("Publish/Republish Test on {0}", Global.QUANENO_LAB_NAME);
+            publishTestToolStripMenuItem1.Text = String.Format("Publish/Republish Test on {0}", Global.QUANENO_LAB_NAME);
         }
 
         public bool LoadData(int idTest)
@@ -227,7 +227,7 @@ namespace BenchStudioGpu2015
             byte[] frameTimes = frameDataSet.GetFrameTimesByIdTest(idTest);
 
             // Report status ...
-            Global.GetForm1().SetStatusMessage(Color.DarkGreen, Color.White, "Loading from internet. Wait ...");
+            Global.GetForm1().SetStatusMessage(Color.DarkGreen, Color.White, Global.GLOBAL_DB_WAITING);
 
             XmlExportImport exImDb = new XmlExportImport();
             XmlDocument xmlTestData = exImDb.CreateTestXmlDocument(dataRow, frameTimes);
@@ -299,7 +299,7 @@ namespace BenchStudioGpu2015
             }
 
             // Report status ...
-            Global.GetForm1().SetStatusMessage(Color.DarkGreen, Color.White, "Loading from internet. Wait ...");
+            Global.GetForm1().SetStatusMessage(Color.DarkGreen, Color.White, Global.GLOBAL_DB_WAITING);
 
             XmlExportImport exImDb = new XmlExportImport();
             var result = await exImDb.DeleteTestFromDbAsync(idTestGlobal, Global.IdUser, Global.UserName, Global.UserEmail, removePassword);
@@ -423,7 +423,7 @@ namespace BenchStudioGpu2015
 
         private async void addTestToProjectToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Global.GetForm1().SetStatusMessage(Color.DarkBlue, Color.White, "Loading from database. Wait ...");
+            Global.GetForm1().SetStatusMessage(Color.DarkBlue, Color.White, Global.LOCAL_DB_WAITING);
 
             // Each selected row is added and the project saved in turn, so an earlier add stays
             // saved if a later one fails.
@@ -531,8 +531,8 @@ namespace BenchStudioGpu2015
             removePublishToolStripMenuItem1.Enabled = (bool)dataRow["Shared"];
             removePublishToolStripMenuItem.Enabled = (bool)dataRow["Shared"];
 
-            publishTestToolStripMenuItem.Text = (bool)dataRow["Shared"] ? String.Format("Update Published Test on {0}", "PublicGameBenchmarks") : String.Format("Publish Test on {0}", "PublicGameBenchmarks");
-            publishTestToolStripMenuItem1.Text = (bool)dataRow["Shared"] ? String.Format("Update Published Test on {0}", "PublicGameBenchmarks") : String.Format("Publish Test on {0}", "PublicGameBenchmarks");
+            publishTestToolStripMenuItem.Text = (bool)dataRow["Shared"] ? String.Format("Update Published Test on {0}", Global.QUANENO_LAB_NAME) : String.Format("Publish Test on {0}", Global.QUANENO_LAB_NAME);
+            publishTestToolStripMenuItem1.Text = (bool)dataRow["Shared"] ? String.Format("Update Published Test on {0}", Global.QUANENO_LAB_NAME) : String.Format("Publish Test on {0}", Global.QUANENO_LAB_NAME);
         }
 
         private void okButton_Click(object sender, EventArgs e)
