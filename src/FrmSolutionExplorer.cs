@@ -237,8 +237,7 @@ namespace BenchStudioGpu2015
                         {
                             // Tests are added one at a time, and the project is saved after each
                             // success. If a later test fails, the ones already added stay saved.
-                            Task<bool> task = Global.AddLocalTestToProjectAsync(dr);
-                            if (await task)
+                            if (await Global.AddLocalTestToProjectAsync(dr))
                                 Global.SaveProject(false);
                         }
 
@@ -281,8 +280,7 @@ namespace BenchStudioGpu2015
 
                         foreach (DataRowView dr in frmGlobalTests.DataList)
                         {
-                            Task<bool> task = Global.AddGlobalTestToProjectAsync(dr);
-                            if (await task)
+                            if (await Global.AddGlobalTestToProjectAsync(dr))
                                 Global.SaveProject(false);
                         }
 

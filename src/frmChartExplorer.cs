@@ -238,7 +238,7 @@ namespace BenchStudioGpu2015
       {
         // Saving is offered only when the project's Templates folder exists and holds at least one
         // file; an empty or missing folder disables it.
-        saveTemplateToolStripMenuItem.Enabled = diT.GetFiles().Length > 0 ? true : false;
+        saveTemplateToolStripMenuItem.Enabled = diT.GetFiles().Length > 0;
       }
       else
       {

@@ -99,7 +99,7 @@ namespace BenchStudioGpu2015
         /// </summary>
         private void idSceneLabel_TextChanged(object sender, EventArgs e)
         {
-            next2Button.Enabled = (int.Parse(idSceneLabel.Text.ToString()) > 0);
+            next2Button.Enabled = (int.Parse(idSceneLabel.Text) > 0);
         }
 
         private void sceneSelectorButton_Click(object sender, EventArgs e)
@@ -107,7 +107,7 @@ namespace BenchStudioGpu2015
             using (frmTestScenes fts = new frmTestScenes())
             {
                 // The current id is passed so the selector can start on the entry chosen before.
-                int id = int.Parse(idSceneLabel.Text.ToString());
+                int id = int.Parse(idSceneLabel.Text);
                 if (fts.LoadData(id))
                 {
                     fts.SelectorWindow = true;
