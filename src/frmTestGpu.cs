@@ -37,13 +37,12 @@ namespace BenchStudioGpu2015
             }
         }
 
-        public bool AddData(int idSystem)
+        public bool AddData(int idGpu)
         {
             try
             {
                 BenchStudioGpu2015DataSet.TestGPUsRow row = benchStudioGpu2015DataSet.TestGPUs.NewTestGPUsRow();
-                // The new row's IdGpu is taken from the idSystem argument.
-                row["IdGpu"] = idSystem;
+                row["IdGpu"] = idGpu;
                 Color color = Global.GetRandomColor();
                 // Stored as "#RRGGBB"; for example R=255, G=16, B=0 gives "#FF1000", the form
                 // ColorTranslator.FromHtml reads back.

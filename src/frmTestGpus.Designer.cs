@@ -300,7 +300,7 @@ namespace BenchStudioGpu2015
             searchGpuNameToolStripTextBox.Size = new System.Drawing.Size(100, 25);
             searchGpuNameToolStripTextBox.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             searchGpuNameToolStripTextBox.ToolTipText = "Type words to search for";
-            searchGpuNameToolStripTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(searchCpuNameToolStripTextBox_KeyPress);
+            searchGpuNameToolStripTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(searchGpuNameToolStripTextBox_KeyPress);
             // 
             // toolStripLabel3
             // 

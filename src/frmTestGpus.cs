@@ -249,7 +249,7 @@ namespace BenchStudioGpu2015
         }
 
 
-        private void searchCpuNameToolStripTextBox_KeyPress(object sender, KeyPressEventArgs e)
+        private void searchGpuNameToolStripTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter in the name box runs the same search as the search button.
             if (e.KeyChar == '\r')

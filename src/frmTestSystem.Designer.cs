@@ -84,7 +84,7 @@ namespace BenchStudioGpu2015
             System.Windows.Forms.Label label1 = new System.Windows.Forms.Label();
             System.Windows.Forms.Label hardDrivesLabel = new System.Windows.Forms.Label();
             System.Windows.Forms.Label motherboardLabel = new System.Windows.Forms.Label();
-            System.Windows.Forms.Label soundCardLabel = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label powerSupplyLabel = new System.Windows.Forms.Label();
             System.Windows.Forms.Label cpuNameLabel = new System.Windows.Forms.Label();
             System.Windows.Forms.Label cpuClockLabel = new System.Windows.Forms.Label();
             System.Windows.Forms.Label memoryNameLabel = new System.Windows.Forms.Label();
@@ -191,14 +191,14 @@ namespace BenchStudioGpu2015
             motherboardLabel.TabIndex = 10;
             motherboardLabel.Text = "Motherboard:";
             // 
-            // soundCardLabel
+            // powerSupplyLabel
             // 
-            soundCardLabel.AutoSize = true;
-            soundCardLabel.Location = new System.Drawing.Point(18, 224);
-            soundCardLabel.Name = "soundCardLabel";
-            soundCardLabel.Size = new System.Drawing.Size(73, 13);
-            soundCardLabel.TabIndex = 20;
-            soundCardLabel.Text = "Power supply:";
+            powerSupplyLabel.AutoSize = true;
+            powerSupplyLabel.Location = new System.Drawing.Point(18, 224);
+            powerSupplyLabel.Name = "powerSupplyLabel";
+            powerSupplyLabel.Size = new System.Drawing.Size(73, 13);
+            powerSupplyLabel.TabIndex = 20;
+            powerSupplyLabel.Text = "Power supply:";
             // 
             // cpuNameLabel
             // 
@@ -362,7 +362,7 @@ namespace BenchStudioGpu2015
             this.tabPage2.Controls.Add(hardDrivesLabel);
             this.tabPage2.Controls.Add(motherboardLabel);
             this.tabPage2.Controls.Add(this.hardDrivesTextBox);
-            this.tabPage2.Controls.Add(soundCardLabel);
+            this.tabPage2.Controls.Add(powerSupplyLabel);
             this.tabPage2.Controls.Add(cpuNameLabel);
             this.tabPage2.Controls.Add(this.motherboardTextBox);
             this.tabPage2.Controls.Add(cpuClockLabel);

@@ -223,8 +223,8 @@ namespace BenchStudioGpu2015
             publishPassword = new Licensing().Encrypt(publishPassword);
 
             // Get frames.
-            var frameDataSet = new BenchStudioGpu2015DataSetTableAdapters.TestDataTableAdapter();
-            byte[] frameTimes = frameDataSet.GetFrameTimesByIdTest(idTest);
+            var testAdapter = new BenchStudioGpu2015DataSetTableAdapters.TestDataTableAdapter();
+            byte[] frameTimes = testAdapter.GetFrameTimesByIdTest(idTest);
 
             // Report status ...
             Global.GetForm1().SetStatusMessage(Color.DarkGreen, Color.White, Global.GLOBAL_DB_WAITING);
@@ -465,10 +465,10 @@ namespace BenchStudioGpu2015
             }
 
             // Get frames.
-            var frameDataSet = new BenchStudioGpu2015DataSetTableAdapters.TestDataTableAdapter();
+            var testAdapter = new BenchStudioGpu2015DataSetTableAdapters.TestDataTableAdapter();
             // Frame times are read before the try block, so a database error here is not caught by
             // it.
-            byte[] frameTimes = frameDataSet.GetFrameTimesByIdTest((int)dataRow["IdTest"]);
+            byte[] frameTimes = testAdapter.GetFrameTimesByIdTest((int)dataRow["IdTest"]);
                 
             XmlExportImport exIm = new XmlExportImport();
 
