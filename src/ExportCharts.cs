@@ -115,7 +115,7 @@ namespace BenchStudioGpu2015
             dynamic ctr = Activator.CreateInstance
                 (chartControlType, new object[] { new ChartProperties(chartDataRowView) });
 
-            string fileName = ctr.ChartFileFilePrefix;
+            string fileName = ctr.ChartFilePrefix;
             // The size is set before LoadData, so the data is loaded into a chart that already has
             // its export size.
             ctr.Size = new Size(resWidth, resHeight);

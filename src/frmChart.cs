@@ -51,7 +51,7 @@ namespace BenchStudioGpu2015 {
         }
 
         private void deleteTemplateToolStripButton_Click(object sender, EventArgs e) {
-            if (Global.DeleteTemplate(this, _ucChart.ChartFileFilePrefix)) {
+            if (Global.DeleteTemplate(this, _ucChart.ChartFilePrefix)) {
                 RecreateChart();
                 // Re-syncs the property grid and buttons to the new control's objects, which
                 // replaced those the grid was showing.

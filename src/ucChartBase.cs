@@ -17,7 +17,7 @@ namespace BenchStudioGpu2015
         ChartProperties _chartProperties;
 
         public abstract String ChartName { get; }
-        public abstract String ChartFileFilePrefix { get; }
+        public abstract String ChartFilePrefix { get; }
         public Chart ChartControl { get { return this.chart1; } }
         public TemplateProperties ChartTemplateProperties { get { return _chartTemplateProperties ?? (_chartTemplateProperties = CreateTemplateProperties()); } }
         public ChartProperties ChartProperties { get { return _chartProperties; } }
@@ -49,7 +49,7 @@ namespace BenchStudioGpu2015
         public void LoadData()
         {
             ChartSorting chartSorting = (ChartSorting)(Int32)this._chartProperties.ChartDataRowView["Sorting"];
-            Global.LoadTemplate(this.chart1, ChartFileFilePrefix);
+            Global.LoadTemplate(this.chart1, ChartFilePrefix);
 
             Plot(chartSorting);
 
@@ -66,7 +66,7 @@ namespace BenchStudioGpu2015
 
         public void SaveTemplate()
         {
-            Global.SaveTemplate(this, chart1, ChartFileFilePrefix, SaveSeriesInTemplate);
+            Global.SaveTemplate(this, chart1, ChartFilePrefix, SaveSeriesInTemplate);
         }
 
         /// <summary>The project's tests that are not excluded, in table order.</summary>

@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Clock per frame (MHz/fps) - lower is better") { }
 
         public override String ChartName { get { return "Result Clock Per Frame Chart"; } }
-        public override String ChartFileFilePrefix { get { return "ClockPerFrameChart"; } }
+        public override String ChartFilePrefix { get { return "ClockPerFrameChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

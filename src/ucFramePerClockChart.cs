@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Frames per clock (fps/MHz) - higher is better") { }
 
         public override String ChartName { get { return "Result Frames Per Clock Chart"; } }
-        public override String ChartFileFilePrefix { get { return "FramePerClockChart"; } }
+        public override String ChartFilePrefix { get { return "FramePerClockChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

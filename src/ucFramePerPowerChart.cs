@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Frames per power (fps/W) - higher is better") { }
 
         public override String ChartName { get { return "Result Frames Per Power Chart"; } }
-        public override String ChartFileFilePrefix { get { return "FramePerPowerChart"; } }
+        public override String ChartFilePrefix { get { return "FramePerPowerChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Frames per price - higher is better") { }
 
         public override String ChartName { get { return "Result Frames Per Price Chart"; } }
-        public override String ChartFileFilePrefix { get { return "FramePerPriceChart"; } }
+        public override String ChartFilePrefix { get { return "FramePerPriceChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

@@ -11,7 +11,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Time (s)", "Frame rate (fps) - higher is better") { }
 
         public override String ChartName { get { return "Frame Rate Chart"; } }
-        public override String ChartFileFilePrefix { get { return "FrameRateChart"; } }
+        public override String ChartFilePrefix { get { return "FrameRateChart"; } }
         protected override Double SortValue(ProjectsDataSet.TestsRow test) { return test.AverageFps; }
 
         protected override void AddPoints(Series series, List<FLACalculations.LatencyRecord> records)

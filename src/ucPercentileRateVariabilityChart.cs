@@ -57,7 +57,7 @@ namespace BenchStudioGpu2015
         #region Properties
 
         public String ChartName { get { return "Percentile Frame Rate Variability"; } }
-        public String ChartFileFilePrefix { get { return CHART_FILE_PREFIX; } }
+        public String ChartFilePrefix { get { return CHART_FILE_PREFIX; } }
         public Chart ChartControl { get { return this.chart1; } }
         public LocalTemplateProperties ChartTemplateProperties { get { return _chartTemplateProperties; } }
         public ChartProperties ChartProperties { get { return _chartProperties; } }

@@ -12,7 +12,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Percentile", "Frame time (ms) - lower is better") { }
 
         public override String ChartName { get { return "Percentile Frame Times Variability Chart"; } }
-        public override String ChartFileFilePrefix { get { return "PercentileTimeChart"; } }
+        public override String ChartFilePrefix { get { return "PercentileTimeChart"; } }
         protected override Double SortValue(ProjectsDataSet.TestsRow test) { return test.Stuttering; }
 
         protected override void AddPoints(Series series, List<FLACalculations.LatencyRecord> records)

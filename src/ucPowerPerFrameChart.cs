@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Power per frame (W/fps) - lower is better") { }
 
         public override String ChartName { get { return "Result Power Per Frame Chart"; } }
-        public override String ChartFileFilePrefix { get { return "PowerPerFrameChart"; } }
+        public override String ChartFilePrefix { get { return "PowerPerFrameChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Price per frame - lower is better") { }
 
         public override String ChartName { get { return "Result Price Per Frame Chart"; } }
-        public override String ChartFileFilePrefix { get { return "PricePerFrameChart"; } }
+        public override String ChartFilePrefix { get { return "PricePerFrameChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

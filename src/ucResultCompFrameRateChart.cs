@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Comparable frame rate (fps) - higher is better") { }
 
         public override String ChartName { get { return "Result Comparable Frame Rate Chart"; } }
-        public override String ChartFileFilePrefix { get { return "ResultCompFrameRateChart"; } }
+        public override String ChartFilePrefix { get { return "ResultCompFrameRateChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Frame rate (fps) - higher is better") { }
 
         public override String ChartName { get { return "Result Frame Rate Chart"; } }
-        public override String ChartFileFilePrefix { get { return "ResultFrameRateChart"; } }
+        public override String ChartFilePrefix { get { return "ResultFrameRateChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Noise (dB) - lower is better") { }
 
         public override String ChartName { get { return "Result Noise Chart"; } }
-        public override String ChartFileFilePrefix { get { return "ResultNoiseChart"; } }
+        public override String ChartFilePrefix { get { return "ResultNoiseChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

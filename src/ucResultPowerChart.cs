@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Power consumption (W) - lower is better") { }
 
         public override String ChartName { get { return "Result Power Chart"; } }
-        public override String ChartFileFilePrefix { get { return "ResultPowerChart"; } }
+        public override String ChartFilePrefix { get { return "ResultPowerChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Price") { }
 
         public override String ChartName { get { return "Result Price Chart"; } }
-        public override String ChartFileFilePrefix { get { return "ResultPriceChart"; } }
+        public override String ChartFilePrefix { get { return "ResultPriceChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

@@ -10,7 +10,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Frame rate (fps) - higher is better", SeriesChartType.Bar, "Max fps", "Average fps", "Min fps") { }
 
         public override String ChartName { get { return "Result Avg, Min, Max Frame Chart"; } }
-        public override String ChartFileFilePrefix { get { return "ResultRateMaxAvgMinChart"; } }
+        public override String ChartFilePrefix { get { return "ResultRateMaxAvgMinChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Stuttering (ms) - lower is better") { }
 
         public override String ChartName { get { return "Result Stuttering Chart"; } }
-        public override String ChartFileFilePrefix { get { return "ResultStutteringTimeChart"; } }
+        public override String ChartFilePrefix { get { return "ResultStutteringTimeChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

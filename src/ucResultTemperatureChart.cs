@@ -9,7 +9,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Temperature (°C) - lower is better") { }
 
         public override String ChartName { get { return "Result Temperature Chart"; } }
-        public override String ChartFileFilePrefix { get { return "ResultTemperatureChart"; } }
+        public override String ChartFilePrefix { get { return "ResultTemperatureChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

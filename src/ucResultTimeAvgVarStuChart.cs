@@ -10,7 +10,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Frame time (ms) - lower is better", SeriesChartType.StackedBar, "Average", "Variability", "Stuttering") { }
 
         public override String ChartName { get { return "Result Frame Times Chart"; } }
-        public override String ChartFileFilePrefix { get { return "ResultTimeAvgVarStuChart"; } }
+        public override String ChartFilePrefix { get { return "ResultTimeAvgVarStuChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

@@ -10,7 +10,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Frame time (ms) - lower is better", SeriesChartType.Bar, "Variability", "Stuttering") { }
 
         public override String ChartName { get { return "Result Frame Times Variability Chart"; } }
-        public override String ChartFileFilePrefix { get { return "ResultTimeVariabilityChart"; } }
+        public override String ChartFilePrefix { get { return "ResultTimeVariabilityChart"; } }
 
         protected override Double[] GetValues(ProjectsDataSet.TestsRow test)
         {

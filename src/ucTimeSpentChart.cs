@@ -11,7 +11,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Time (s)", "Time spent beyond 33 ms (ms) - lower is better") { }
 
         public override String ChartName { get { return "Time Spent Chart"; } }
-        public override String ChartFileFilePrefix { get { return "TimeSpentChart"; } }
+        public override String ChartFilePrefix { get { return "TimeSpentChart"; } }
         protected override Double SortValue(ProjectsDataSet.TestsRow test) { return test.Stuttering; }
 
         protected override void AddPoints(Series series, List<FLACalculations.LatencyRecord> records)

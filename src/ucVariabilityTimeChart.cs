@@ -11,7 +11,7 @@ namespace BenchStudioGpu2015
             : base(chartProperties, "Time (s)", "Frame time (ms) - lower is better") { }
 
         public override String ChartName { get { return "Variability Frame Times Chart"; } }
-        public override String ChartFileFilePrefix { get { return "VariabilityTimeChart"; } }
+        public override String ChartFilePrefix { get { return "VariabilityTimeChart"; } }
         protected override Double SortValue(ProjectsDataSet.TestsRow test) { return test.Stuttering; }
 
         protected override void AddPoints(Series series, List<FLACalculations.LatencyRecord> records)
